@@ -1,0 +1,18 @@
+using System;using System.Reflection;using System.Collections;using Melvedex.Express.runtime.impl.noedm;using Melvedex.Express.runtime.basetypes;namespace Melvedex.Express.schemas.IFC2X3.impl.noedm{ public class IfcBlobTexture_Impl : IfcBlobTexture, Melvedex.Express.runtime.impl.noedm.NoEDMObject { protected object __data; public object __getData() { return __data; } public System.Type __getSchemaType() { return typeof(IFC2X3); } public override object getEntityKey() { return this; } public override System.Type getFacadeType() { return __facadeType; } public IfcBlobTexture_Impl(object model) { object[] a = new object[__attributeNames.Length + 1]; a[0] = model; __data = a; } public static IfcBlobTexture_Impl __create(object model) { return new IfcBlobTexture_Impl(model);} //______________________________________________________________________________
+ /// <summary>
+ /// Slot 0 of the data array holds the model, so the six names map to positions 1 through 6 in a
+ /// data array of 7.
+ /// </summary>
+ public override  System.Nullable<bool> RepeatS { get { return (System.Nullable<bool>)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,1,typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,1,value,typeof(System.Nullable<bool>), false); } }
+ public override  System.Nullable<bool> RepeatT { get { return (System.Nullable<bool>)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,2,typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,2,value,typeof(System.Nullable<bool>), false); } }
+ public override  IfcSurfaceTextureEnum TextureType { get { return (IfcSurfaceTextureEnum)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,3,typeof(IfcSurfaceTextureEnum)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,3,value,typeof(IfcSurfaceTextureEnum), false); } }
+ /// <summary>
+ /// TextureTransform_new creates an element of the given type in position 4; the result is cast to
+ /// IfcCartesianTransformationOperator2D, so the type has to be compatible with it.
+ /// </summary>
+ public override  IfcCartesianTransformationOperator2D TextureTransform { get { return (IfcCartesianTransformationOperator2D)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,4,typeof(IfcCartesianTransformationOperator2D)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,4,value,typeof(IfcCartesianTransformationOperator2D), false); } }public override IfcCartesianTransformationOperator2D TextureTransform_new(System.Type type) { return (IfcCartesianTransformationOperator2D) (object) ModelFactoryImpl.createAttrElement(__getSchemaType(),this,4,typeof(IfcCartesianTransformationOperator2D),type); } 
+ public override  IfcIdentifier RasterFormat { get { return (IfcIdentifier)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,5,typeof(IfcIdentifier)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,5,value,typeof(IfcIdentifier), false); } }
+ /// <summary>
+ /// RasterCode is read and written as a nullable bool in position 6, the last stored slot.
+ /// </summary>
+ public override  System.Nullable<bool> RasterCode { get { return (System.Nullable<bool>)(object)ModelFactoryImpl.getAttrValue(__getSchemaType(),this,6,typeof(System.Nullable<bool>)); } set { ModelFactoryImpl.setAttrValue(__getSchemaType(),this,6,value,typeof(System.Nullable<bool>), false); } }protected static System.Type __facadeType= typeof(IfcBlobTexture); private static string[] __attributeNames = new string[] {"RepeatS","RepeatT","TextureType","TextureTransform","RasterFormat","RasterCode"};public static string[] __getAttributeNames() { return __attributeNames; } }}

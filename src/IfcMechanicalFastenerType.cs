@@ -1,0 +1,13 @@
+namespace Melvedex.Express.schemas.IFC2X3 {
+	using Melvedex.Express.runtime.attributes;
+	using Melvedex.Express.runtime.basetypes;
+	using Melvedex.Express.runtime.impl;
+
+	/// <summary>
+	/// Adds no attributes to its supertype.
+	/// </summary>
+	[EDMEntity("IfcMechanicalFastenerType")]
+	public abstract class IfcMechanicalFastenerType : IfcFastenerType {
+	}
+
+}

@@ -1,0 +1,15 @@
+using Melvedex.Express.runtime;
+using Melvedex.Express.runtime.attributes;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.schemas.IFC2X3;
+
+namespace Melvedex.Express.schemas.IFC2X3
+{
+    /// <summary>
+    /// Point reaction. It has no attributes of its own.
+    /// </summary>
+    [EDMEntity("IfcStructuralPointReaction")]
+    public abstract class IfcStructuralPointReaction : IfcStructuralReaction
+    {
+    }
+}

@@ -1,0 +1,26 @@
+using Melvedex.Express.runtime;
+using Melvedex.Express.runtime.impl;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.express;
+using Melvedex.Express.runtime.attributes;
+using Melvedex.Express.runtime.util;
+using Melvedex.Express.runtime.meta;
+using Melvedex.Express.runtime.early.util;
+
+namespace Melvedex.Express.schemas.IFC2X3
+{
+	/// <summary>
+	/// One time step's values; at least one value is required.
+	/// </summary>
+	[EDMEntity("IfcTimeSeriesValue")]
+	public abstract class IfcTimeSeriesValue : EntityTypeBase
+	{
+		/// <summary>
+		/// Ordered list, so the position of each value carries its meaning.
+		/// </summary>
+		[EDMAttribute("ListValues", type = "LIST[1:?] OF IfcValue")]
+		public abstract ListType<IfcValue> ListValues { get; set; }
+
+		public abstract ListType<IfcValue> ListValues_new();
+	}
+}

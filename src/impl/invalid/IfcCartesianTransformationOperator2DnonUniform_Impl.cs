@@ -1,0 +1,162 @@
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
+   using Melvedex.Express.runtime;
+   using Melvedex.Express.runtime.basetypes;
+   
+   
+   /// <summary>
+   /// Placeholder for an invalid non-uniform 2D operator. Both scale pairs (Scale/Scl and
+   /// Scale2/Scl2) read as a Nullable with no value, and every other attribute reads as null.
+   /// </summary>
+   public class IfcCartesianTransformationOperator2DnonUniform_Impl : IfcCartesianTransformationOperator2DnonUniform {
+      public System.Type __getSchemaType() {
+         return typeof(IFC2X3);
+      }
+      /// <summary>
+      /// The instance itself is its key, so each placeholder is distinct.
+      /// </summary>
+      public override object getEntityKey() {
+         return this;
+      }
+      public override System.Type getFacadeType() {
+         return __facadeType;
+      }
+      public IfcCartesianTransformationOperator2DnonUniform_Impl() {
+      }
+      public static IfcCartesianTransformationOperator2DnonUniform_Impl
+      __create(object none) {
+         return new IfcCartesianTransformationOperator2DnonUniform_Impl();
+      }
+      
+      public override InverseType<@IfcPresentationLayerAssignment> LayerAssignments {
+         get {
+            return null;
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override InverseType<@IfcStyledItem> StyledByItem {
+         get {
+            return null;
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override IfcDirection Axis1 {
+         get {
+            return null;
+         }
+         set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      /// <summary>
+      /// The requested type is ignored; after NoWrite the result is null.
+      /// </summary>
+      public override IfcDirection Axis1_new(System.Type type) {
+         IFC2X3_Impl.NoWrite();
+         return null;
+      }
+      
+      public override IfcDirection Axis2 {
+         get {
+            return null;
+         }
+         set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override IfcDirection Axis2_new(System.Type type) {
+         IFC2X3_Impl.NoWrite();
+         return null;
+      }
+      
+      public override IfcCartesianPoint LocalOrigin {
+         get {
+            return null;
+         }
+         set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override IfcCartesianPoint LocalOrigin_new(System.Type type) {
+         IFC2X3_Impl.NoWrite();
+         return null;
+      }
+      
+      /// <summary>
+      /// Returns a Nullable with no value, so code that applies the scale must check HasValue
+      /// first.
+      /// </summary>
+      public override System.Nullable<double> Scale {
+         get {
+            return default(System.Nullable<double>);
+         }
+         set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override System.Nullable<double> Scl {
+         get {
+            return default(System.Nullable<double>);
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      public override IfcDimensionCount Dim {
+         get {
+            return null;
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      /// <summary>
+      /// U reads as null, not as an empty list, so iterating it without a check throws.
+      /// </summary>
+      public override ListType<@IfcDirection> U {
+         get {
+            return null;
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      /// <summary>
+      /// Has no value, just as Scale does, so a caller cannot take one axis's scale from the other.
+      /// </summary>
+      public override System.Nullable<double> Scale2 {
+         get {
+            return default(System.Nullable<double>);
+         }
+         set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      /// <summary>
+      /// Scl2 also has no value here, so there is no second scale to fall back on.
+      /// </summary>
+      public override System.Nullable<double> Scl2 {
+         get {
+            return default(System.Nullable<double>);
+         }
+         protected set {
+            IFC2X3_Impl.NoWrite();
+         }
+      }
+      
+      protected static System.Type __facadeType = typeof(IfcCartesianTransformationOperator2DnonUniform);
+   }
+}

@@ -1,0 +1,164 @@
+using System;
+using Melvedex.Express.runtime;
+using Melvedex.Express.runtime.attributes;
+using Melvedex.Express.runtime.meta;
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.clone;
+using Melvedex.Express.runtime.serialize;
+using Melvedex.Express.runtime.tools;
+using Melvedex.Express.schemas.types;
+using Melvedex.Express.schemas.IFC2X3;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+    public class IfcElectricalElement_Impl : IfcElectricalElement
+    {
+        public System.Type __getSchemaType()
+        {
+            return typeof(IFC2X3);
+        }
+        public override object getEntityKey()
+        {
+            return this;
+        }
+
+        public override System.Type getFacadeType()
+        {
+            return __facadeType;
+        }
+
+        protected static System.Type __facadeType = typeof (IfcElectricalElement);
+        
+        public IfcElectricalElement_Impl()
+        {
+        }
+
+        /// <summary>
+        /// The argument is ignored. Each call returns a new instance, and under the key rule above
+        /// each one is a distinct entity.
+        /// </summary>
+        public static IfcElectricalElement_Impl __create(System.Object none)
+        {
+            return new IfcElectricalElement_Impl();
+        }
+				
+
+        
+
+        /// <summary>
+        /// Always null. The setter never stores its argument, so reading back after a set still
+        /// gives null.
+        /// </summary>
+        public override IfcGloballyUniqueId GlobalId { get { return null; } set { IFC2X3_Impl.NoWrite(); } }
+
+        public override IfcOwnerHistory OwnerHistory { get { return null; }
+            
+            set { IFC2X3_Impl.NoWrite(); } }
+
+        /// <summary>
+        /// NoWrite runs before anything is built. If it returns instead of throwing, the caller
+        /// gets null rather than an OwnerHistory of the requested type.
+        /// </summary>
+        public override IfcOwnerHistory OwnerHistory_new(System.Type type) { IFC2X3_Impl.NoWrite(); return null; }
+
+        public override IfcLabel Name { get { return null; } set { IFC2X3_Impl.NoWrite(); } }
+
+        public override IfcText Description { get { return null; } set { IFC2X3_Impl.NoWrite(); } }
+
+        /// <summary>
+        /// Inverse attributes read as null, not as an empty collection, so a caller must test for
+        /// null before iterating. The protected setter still reports the write.
+        /// </summary>
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelAssigns
+        > HasAssignments { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes
+        > IsDecomposedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes
+        > Decomposes { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelAssociates
+        > HasAssociations { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override IfcLabel ObjectType { get { return null; }
+            
+            set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelDefines
+        > IsDefinedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement { get { return null; }
+            
+            set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement_new(System.Type type) { IFC2X3_Impl.NoWrite(); return null; }
+
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation { get { return null; }
+            
+            set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation_new(System.Type type) { IFC2X3_Impl.NoWrite(); return null; }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelAssignsToProduct
+        > ReferencedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override IfcIdentifier Tag { get { return null; }
+            
+            set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelFillsElement
+        > FillsVoids { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements
+        > ConnectedTo { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelCoversBldgElements
+        > HasCoverings { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelProjectsElement
+        > HasProjections { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelConnectsStructuralElement
+        > HasStructuralMember { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelReferencedInSpatialStructure
+        > ReferencedInStructures { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelConnectsPortToElement
+        > HasPorts { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelVoidsElement
+        > HasOpenings { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelConnectsWithRealizingElements
+        > IsConnectionRealization { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelSpaceBoundary
+        > ProvidesBoundaries { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements
+        > ConnectedFrom { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+
+        public override Melvedex.Express.runtime.basetypes.InverseType<
+            Melvedex.Express.schemas.IFC2X3.IfcRelContainedInSpatialStructure
+        > ContainedInStructure { get { return null; } protected set { IFC2X3_Impl.NoWrite(); } }
+    }
+}

@@ -1,0 +1,70 @@
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+	/**
+	 * This class impements 1 entity:
+	 * - <code>IfcEvaporatorType</code>
+	 */
+	public class IfcEvaporatorType_Impl : IfcEvaporatorType
+	{
+		/// <summary>
+		/// Always reports the IFC2X3 schema for this placeholder.
+		/// </summary>
+		public System.Type __getSchemaType() { return typeof(IFC2X3); }
+
+		/// <summary>
+		/// Identity is the instance itself, so no two placeholders share a key.
+		/// </summary>
+		public override object getEntityKey() { return this; }
+		/// <summary>
+		/// Callers see the IfcEvaporatorType interface, not this class.
+		/// </summary>
+		public override System.Type getFacadeType() { return __facadeType; }
+		public IfcEvaporatorType_Impl() {}
+
+		/// <summary>
+		/// The argument is ignored and a new empty instance is returned each time.
+		/// </summary>
+		public static IfcEvaporatorType_Impl __create( object none ) { return new IfcEvaporatorType_Impl(); }
+		
+
+		/// <summary>
+		/// Reads give the type's default, null for reference types; writes go to NoWrite and
+		/// nothing is stored.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId { get { return default(Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory { get { return default(Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory); } set { IFC2X3_Impl.NoWrite(); } }
+		/// <summary>
+		/// The factory methods refuse as well, so no child entity can be attached through a
+		/// placeholder.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new( System.Type type ) { IFC2X3_Impl.NoWrite(); return default(Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory); }
+		public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { get { return default(Melvedex.Express.schemas.IFC2X3.IfcLabel); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.schemas.IFC2X3.IfcText Description { get { return default(Melvedex.Express.schemas.IFC2X3.IfcText); } set { IFC2X3_Impl.NoWrite(); } }
+		/// <summary>
+		/// Inverse collections come back as default, not empty, so guard before enumerating.
+		/// </summary>
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments { get { return default(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns>); } protected set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy { get { return default(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes>); } protected set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes { get { return default(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes>); } protected set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations { get { return default(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates>); } protected set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.schemas.IFC2X3.IfcLabel ApplicableOccurrence { get { return default(Melvedex.Express.schemas.IFC2X3.IfcLabel); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets { get { return default(Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition>); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets_new() { IFC2X3_Impl.NoWrite(); return default(Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition>); }
+		public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByType> ObjectTypeOf { get { return default(Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByType>); } protected set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps { get { return default(Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap>); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps_new() { IFC2X3_Impl.NoWrite(); return default(Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap>); }
+		public override Melvedex.Express.schemas.IFC2X3.IfcLabel Tag { get { return default(Melvedex.Express.schemas.IFC2X3.IfcLabel); } set { IFC2X3_Impl.NoWrite(); } }
+		public override Melvedex.Express.schemas.IFC2X3.IfcLabel ElementType { get { return default(Melvedex.Express.schemas.IFC2X3.IfcLabel); } set { IFC2X3_Impl.NoWrite(); } }
+		/// <summary>
+		/// The default of the enum type may equal a valid member, so an unset PredefinedType is not
+		/// detectable from the value.
+		/// </summary>
+		public override Melvedex.Express.schemas.IFC2X3.IfcEvaporatorTypeEnum PredefinedType { get { return default(Melvedex.Express.schemas.IFC2X3.IfcEvaporatorTypeEnum); } set { IFC2X3_Impl.NoWrite(); } }
+		
+
+		/// <summary>
+		/// A single shared value, returned by getFacadeType.
+		/// </summary>
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcEvaporatorType);
+	}
+}

@@ -1,0 +1,44 @@
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+    using System;
+
+    using Melvedex.Express.schemas;
+    using Melvedex.Express.schemas.IFC2X3;
+    using Melvedex.Express.schemas.IFC2X3.impl;
+
+    using Type = System.Type;
+
+    public class IfcPreDefinedItem_Impl : IfcPreDefinedItem
+    {
+        public Type __getSchemaType()
+        {
+            return typeof(IFC2X3);
+        }
+
+        public override object getEntityKey()
+        {
+            return this;
+        }
+
+        public override Type getFacadeType()
+        {
+            return __facadeType;
+        }
+
+        protected static Type __facadeType = typeof(IfcPreDefinedItem);
+
+        public IfcPreDefinedItem_Impl()
+        {
+        }
+
+        /// <summary>
+        /// Ignores its argument and builds a new instance on every call.
+        /// </summary>
+        public static IfcPreDefinedItem_Impl __create(object none)
+        {
+            return new IfcPreDefinedItem_Impl();
+        }
+
+        public override IfcLabel Name { get { return null; } set { IFC2X3_Impl.NoWrite(); } }
+    }
+}

@@ -1,0 +1,133 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.interfaces;
+using System;
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+    public class IfcRelAggregates_Impl : IfcRelAggregates
+    {
+
+        public Type __getSchemaType()
+        {
+            return typeof(IFC2X3);
+        }
+
+        public override object getEntityKey()
+        {
+            return this;
+        }
+
+        public override Type getFacadeType()
+        {
+            return __facadeType;
+        }
+
+
+
+        //empty ctor
+        public IfcRelAggregates_Impl() { }
+
+
+
+        // all values constructors
+        public static IfcRelAggregates_Impl __create(Object none)
+        {
+            return new IfcRelAggregates_Impl();
+        }
+
+
+
+        //properties methods
+        public override IfcGloballyUniqueId GlobalId
+        {
+            get
+            {
+                return default(IfcGloballyUniqueId);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override IfcOwnerHistory OwnerHistory
+        {
+            get
+            {
+                return default(IfcOwnerHistory);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override IfcOwnerHistory OwnerHistory_new(Type type)
+        {
+            IFC2X3_Impl.NoWrite();
+            return null;
+        }
+
+        public override IfcLabel Name
+        {
+            get
+            {
+                return default(IfcLabel);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override IfcText Description
+        {
+            get
+            {
+                return default(IfcText);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override IfcObjectDefinition RelatingObject
+        {
+            get
+            {
+                return default(IfcObjectDefinition);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override IfcObjectDefinition RelatingObject_new(Type type)
+        {
+            IFC2X3_Impl.NoWrite();
+            return null;
+        }
+
+        public override SetType<IfcObjectDefinition> RelatedObjects
+        {
+            get
+            {
+                return default(SetType<IfcObjectDefinition>);
+            }
+            set
+            {
+                IFC2X3_Impl.NoWrite();
+            }
+        }
+
+        public override SetType<IfcObjectDefinition> RelatedObjects_new()
+        {
+            IFC2X3_Impl.NoWrite();
+            return null;
+        }
+
+        protected static Type __facadeType = typeof(IfcRelAggregates);
+    }
+
+}

@@ -1,0 +1,50 @@
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	using Melvedex.Express.runtime;
+	using Melvedex.Express.runtime.impl.localedm;
+	using Melvedex.Express.runtime.basetypes;
+
+	/// <summary>
+	/// Also implements IfcCurveFontOrScaledCurveFontSelect, so it can be passed where that wider
+	/// select is expected.
+	/// </summary>
+	public class IfcCurveStyleFontSelect_Impl : IfcCurveStyleFontSelect, IfcCurveFontOrScaledCurveFontSelect, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public object getEntityKey()
+		{
+			return __id;
+		}
+
+		public System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcCurveStyleFontSelect_Impl(long id)
+		{
+			this.__id = id;
+		}
+
+		/// <summary>
+		/// The id must be boxed as a long, or the unboxing cast throws.
+		/// </summary>
+		public static IfcCurveStyleFontSelect_Impl __create(object id)
+		{
+			return new IfcCurveStyleFontSelect_Impl((long)id);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcCurveStyleFontSelect);
+	}
+}
