@@ -4,8 +4,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::System.Text;
 
 	using global::Melvedex.Express.runtime.attributes;
-	using global::Melvedex.Express.runtime.analyze;
-	using global::Melvedex.Express.runtime.modelcontrol;
 	using global::Melvedex.Express.runtime.basetypes;
 
 

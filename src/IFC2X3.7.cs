@@ -1,12 +1,7 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.runtime.model.check;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.query;
-using Melvedex.Express.runtime.transaction;
-using Melvedex.Express.runtime.file;
 using Melvedex.Express.runtime;
 
 namespace Melvedex.Express.schemas.IFC2X3

@@ -1,6 +1,6 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.collections;
+using basetypes = Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC2X3{
 	/// <summary>

@@ -1,8 +1,5 @@
 using System;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.readwrite;
-using Melvedex.Express.runtime.supporttools;
-using Melvedex.Express.runtime.writeread;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
 

@@ -2,7 +2,6 @@ using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.cache;
 
 namespace Melvedex.Express.schemas.IFC2X3
 {

@@ -1,7 +1,6 @@
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.utils;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3 {

@@ -1,7 +1,4 @@
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.readwrite;
-using Melvedex.Express.runtime.supporttools;
-using Melvedex.Express.runtime.writeread;
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
 

@@ -75,10 +75,10 @@ namespace Melvedex.Express.schemas.IFC2X3
         }
         
         /// <summary>
-        /// Inverse of IfcPresentationLayerAssignment.Assigneditems. There can be any number of
+        /// Inverse of IfcPresentationLayerAssignment.AssignedItems. There can be any number of
         /// assignments, including none.
         /// </summary>
-        [EDMAttribute("LayerAssignments", isInverseFor="IfcPresentationLayerAssignment.Assigneditems", type="SET[0:?] OF IfcPresentationLayerAssignment")]
+        [EDMAttribute("LayerAssignments", isInverseFor="IfcPresentationLayerAssignment.AssignedItems", type="SET[0:?] OF IfcPresentationLayerAssignment")]
         public abstract InverseType<IfcPresentationLayerAssignment> LayerAssignments
         {
             get;

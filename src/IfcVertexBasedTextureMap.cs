@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::Melvedex.Express.runtime.impl;
 	using global::Melvedex.Express.runtime.attributes;
 	using global::Melvedex.Express.runtime.basetypes;
-	using global::Melvedex.Express.runtime.analyze;
 
 	/**
  * UUID: AB2112EC_9B12_4d8f_8B4D_CB1F402F8E9A

@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::Melvedex.Express.runtime.impl;
 	using global::Melvedex.Express.runtime.attributes;
 	using global::Melvedex.Express.runtime.basetypes;
-	using global::Melvedex.Express.runtime.analyze;
 
 	/**
  * UUID: 6F90CAD3_A93E_42b3_9677_752B5F670537

@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::Melvedex.Express.runtime.impl;
 	using global::Melvedex.Express.runtime.attributes;
 	using global::Melvedex.Express.runtime.basetypes;
-	using global::Melvedex.Express.runtime.analyze;
 
 	/**
  * UUID: 31DEDB62_EB29_4fb3_AED8_BB15AE4B2080

@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::Melvedex.Express.runtime.impl;
 	using global::Melvedex.Express.runtime.attributes;
 	using global::Melvedex.Express.runtime.basetypes;
-	using global::Melvedex.Express.runtime.analyze;
 
 	/**
  * UUID: 4F41A626_6008_4d90_8328_12C935859D8B

@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3 {
 	using global::Melvedex.Express.runtime.impl;
 	using global::Melvedex.Express.runtime.attributes;
 	using global::Melvedex.Express.runtime.basetypes;
-	using global::Melvedex.Express.runtime.analyze;
 
 	/**
  * UUID: D5334891_75A8_44ef_9FE1_2EC8A6E8A385

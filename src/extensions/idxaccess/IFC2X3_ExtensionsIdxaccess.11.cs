@@ -2,9 +2,6 @@ using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.Collections;
-using Melvedex.Express.runtime.Exceptions;
-using Melvedex.Express.runtime.basedefinedtypes;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess {

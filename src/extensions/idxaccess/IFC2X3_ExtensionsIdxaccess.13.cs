@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.dictionaryschemas;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 {

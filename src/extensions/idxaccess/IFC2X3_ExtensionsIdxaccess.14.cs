@@ -1,4 +1,3 @@
-using EarlyBindings.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess {
 

@@ -1,6 +1,3 @@
-using Melvedex.Express.schemas.IFC2X3.entity;
-using Melvedex.Express.schemas.IFC2X3.type;
-using Melvedex.Express.schemas.IFC2X3.type.entitySelect;
 using System;
 
 

@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.runtime.exceptions;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess

@@ -1,12 +1,5 @@
 using System;
-using Melvedex.Express.runtime.utils.base_serialization;
-using Melvedex.Express.runtime.utils.factory;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.entities;
-using Melvedex.Express.schemas.IFC2X3.select;
-using Melvedex.Express.schemas.IFC2X3.@enum;
-using Melvedex.Express.schemas.IFC2X3.simple_types;
-using Melvedex.Express.schemas.IFC2X3.support;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess { 
 

@@ -1,8 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.util;
-using exminst = Melvedex.Express.runtime.exminst;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
@@ -11,7 +9,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 	/// Static property-index setters for the Z-shape profile and zone entity types, dispatched by a
 	/// numeric index instead of by name.
 	/// </summary>
-	public static class IFC2X3_ExtensionsIdxaccess
+	public static partial class IFC2X3_ExtensionsIdxaccess
 	{
   		/// <summary>
   		/// The index order 0 to 5 is fixed: Depth, FlangeWidth, WebThickness, FlangeThickness,

@@ -1,5 +1,3 @@
-using Melvedex.Express.schemas.IFC2X3.entities;
-using Melvedex.Express.schemas.IFC2X3.simpleTypes;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 

@@ -1,10 +1,7 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.parser;
-using Melvedex.Express.runtime.support;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.error;
 using Melvedex.Express.schemas.IFC2X3;
 
 

@@ -1,10 +1,6 @@
 using System;
-using Melvedex.Express.schemas.IFC2X3.extensions.types;
-using Melvedex.Express.schemas.IFC2X3.entities;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.tools.fileparser;
-using Melvedex.Express.runtime.tools.fileIO;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 {

@@ -1,9 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.services;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.entities;
-using Melvedex.Express.runtime.stepentities;
 using Melvedex.Express.schemas.IFC2X3;
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 {

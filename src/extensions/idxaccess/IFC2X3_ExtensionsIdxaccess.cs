@@ -1,6 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.definedtypes;
-using Melvedex.Express.schemas.IFC2X3.enumerationtypes;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 {
@@ -10,7 +8,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 	/// casts it to the exact type its wrapper constructor takes. None of them converts between
 	/// numeric types, so the boxed type the caller supplies decides whether the call succeeds.
 	/// </summary>
-	public static class IFC2X3_ExtensionsIdxaccess
+	public static partial class IFC2X3_ExtensionsIdxaccess
 	{
 		/// <summary>
 		/// Always throws NoWriteException and never returns normally, so any path that calls it

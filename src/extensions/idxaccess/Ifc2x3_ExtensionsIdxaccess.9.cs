@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime;
-using EarlyBinding.Melvedex.Express.schemas.IFC2X3;
 namespace Melvedex.Express.schemas.IFC2X3.extensions.idxaccess
 {
 public static partial class IFC2X3_ExtensionsIdxaccess

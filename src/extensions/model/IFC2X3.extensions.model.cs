@@ -1,6 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.entities;
-using Melvedex.Express.schemas.IFC2X3.types;
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model
 {
     public static partial class IFC2X3_ExtensionsModel

@@ -1,10 +1,5 @@
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.querys;
-using Melvedex.Express.runtime.expressschema;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.helpers;
-using Melvedex.Express.schemas.IFC2X3.enums;
-using Melvedex.Express.schemas.IFC2X3.types;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model {

@@ -1,11 +1,4 @@
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.schemas.IFC2X3.core;
-using Melvedex.Express.schemas.IFC2X3.fctutil;
-using Melvedex.Express.schemas.IFC2X3.kernel;
-using Melvedex.Express.schemas.IFC2X3.measure_schema;
-using Melvedex.Express.schemas.IFC2X3.profile;
-using Melvedex.Express.schemas.IFC2X3.structural_load;
-using Melvedex.Express.schemas.IFC2X3.time_series;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.attributes;

@@ -1,35 +1,5 @@
-using Melvedex.Express.runtime.framework;
-using Melvedex.Express.runtime.model;
 using Melvedex.Express.runtime.basetypes;
 
-using Melvedex.Express.schemas.IFC2X3.modules.structural.loadresource;
-using Melvedex.Express.schemas.IFC2X3.modules.productextension;
-using Melvedex.Express.schemas.IFC2X3.modules.structuralelement;
-using Melvedex.Express.schemas.IFC2X3.modules.kernel;
-using Melvedex.Express.schemas.IFC2X3.modules.costresource;
-using Melvedex.Express.schemas.IFC2X3.modules.geometricconstraintresource;
-using Melvedex.Express.schemas.IFC2X3.modules.geometricmodelresource;
-using Melvedex.Express.schemas.IFC2X3.modules.geometricmodelresource.surfacegeometry;
-using Melvedex.Express.schemas.IFC2X3.modules.geometryresource;
-using Melvedex.Express.schemas.IFC2X3.modules.materialpropertyresource;
-using Melvedex.Express.schemas.IFC2X3.modules.qualitycontrolresource;
-using Melvedex.Express.schemas.IFC2X3.modules.materialresource;
-using Melvedex.Express.schemas.IFC2X3.modules.groupingresource;
-using Melvedex.Express.schemas.IFC2X3.modules.profileresource;
-using Melvedex.Express.schemas.IFC2X3.modules.structural.structuralitem;
-using Melvedex.Express.schemas.IFC2X3.modules.topologyresource;
-using Melvedex.Express.schemas.IFC2X3.modules.shaperepresentationdomain.shapeaspectdefinition;
-using Melvedex.Express.schemas.IFC2X3.modules.construction;
-using Melvedex.Express.schemas.IFC2X3.modules.arithmeticresource;
-using Melvedex.Express.schemas.IFC2X3.modules.managementresource;
-using Melvedex.Express.schemas.IFC2X3.modules.presentationappearanceresource;
-using Melvedex.Express.schemas.IFC2X3.modules.representationdomain;
-using Melvedex.Express.schemas.IFC2X3.modules.presentationorganizationresource;
-using Melvedex.Express.schemas.IFC2X3.modules.presentationdefinitionresource;
-using Melvedex.Express.schemas.IFC2X3.modules.managementresource.actorresource;
-using Melvedex.Express.schemas.IFC2X3.modules.propertyresource;
-using Melvedex.Express.schemas.IFC2X3.modules.approvalresource;
-using Melvedex.Express.schemas.IFC2X3.modules.datetimeresource;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model
 {

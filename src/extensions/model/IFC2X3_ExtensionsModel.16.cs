@@ -1,9 +1,6 @@
 using Melvedex.Express.runtime;
 using runtime = Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.aggregates;
-using Melvedex.Express.schemas.IFC2X3.model;
-using Melvedex.Express.schemas.IFC2X3.select;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model
 {

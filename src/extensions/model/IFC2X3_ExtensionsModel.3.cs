@@ -1,12 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.extensions;
-using Melvedex.Express.runtime.util;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.runtime.exceptions;
-using Melvedex.Express.schemas.IFC2X3.model;
-using Melvedex.Express.schemas.IFC2X3.browse.model;
-using Melvedex.Express.schemas.IFC2X3.edit.model;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model {
     public static partial class IFC2X3_ExtensionsModel {

@@ -1,6 +1,5 @@
 using Melvedex.Express;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.meta;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model {
    public static partial class IFC2X3_ExtensionsModel {

@@ -1,21 +1,5 @@
 using System;
-using Melvedex.Express.declarations;
-using Melvedex.Express.extensions;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.builtin.abstractsupertype;
-using Melvedex.Express.schemas.IFC2X3.builtin.booleanlogical;
-using Melvedex.Express.schemas.IFC2X3.builtin.function;
-using Melvedex.Express.schemas.IFC2X3.builtin.geometric;
-using Melvedex.Express.schemas.IFC2X3.builtin.numeric;
-using Melvedex.Express.schemas.IFC2X3.builtin.string_;
-using Melvedex.Express.schemas.IFC2X3.builtin.temporal;
-using Melvedex.Express.schemas.IFC2X3.entity.abstractleafclasses;
-using Melvedex.Express.schemas.IFC2X3.select.entityinstanceselect;
-using Melvedex.Express.schemas.IFC2X3.type.constructedtype;
-using Melvedex.Express.schemas.IFC2X3.type.definedtype;
-using Melvedex.Express.schemas.IFC2X3.type.dummytype;
-using Melvedex.Express.schemas.IFC2X3.type.enumtype;
-using Melvedex.Express.schemas.IFC2X3.type.selecttype;
    
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model
 {

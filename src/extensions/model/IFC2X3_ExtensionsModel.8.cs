@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.tools;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model {
   public static partial class IFC2X3_ExtensionsModel  {

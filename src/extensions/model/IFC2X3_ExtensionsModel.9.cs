@@ -1,7 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.temptypes;
-using Melvedex.Express.runtime.binding;
 
 
 

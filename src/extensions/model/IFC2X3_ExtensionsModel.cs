@@ -1,7 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.basics;
-using Melvedex.Express.schemas.IFC2X3.model;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model {
    public static partial class IFC2X3_ExtensionsModel {

@@ -1,9 +1,6 @@
 using System;
-using Melvedex.Express.schemas.IFC2X3.entity;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.type_;
 using Melvedex.Express.runtime;
-using Melvedex.Express.schemas.IFC2X3.select;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.model
 {

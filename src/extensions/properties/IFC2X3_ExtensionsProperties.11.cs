@@ -1,12 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.logging;
-using Melvedex.Express.runtime.reflection;
-using Melvedex.Express.runtime.MutableModel;
-using @Melvedex.Express.schemas.IFC2X3.interfaces;
-using @Melvedex.Express.schemas.IFC2X3.enums;
-using @Melvedex.Express.schemas.IFC2X3.classes;
-using Melvedex.Express.schemas.IFC2X3.typeselects;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 	/// <summary>

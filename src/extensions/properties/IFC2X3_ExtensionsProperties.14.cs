@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.instances;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.factory;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 	public static partial class IFC2X3_ExtensionsProperties {
@@ -22,7 +20,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// cannot be cast directly to a generic parameter.
 		/// </summary>
 		public static T ProfileSectionLocation_new<T>(this IfcRelAssociatesProfileProperties obj) where T : IfcShapeAspect { 
-			return (T)(Entity)obj.ProfileSectionLocation_new(typeof(T));
+			return (T)(object)obj.ProfileSectionLocation_new(typeof(T));
 		}
 
 		/// <summary>
@@ -109,7 +107,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates a new connection geometry of type T through the Type-based overload.
 		/// </summary>
 		public static T ConnectionGeometry_new<T>(this IfcRelConnectsElements obj) where T : IfcConnectionGeometry { 
-			return (T)(Entity)obj.ConnectionGeometry_new(typeof(T));
+			return (T)(object)obj.ConnectionGeometry_new(typeof(T));
 		}
 
 		public static IfcConnectionGeometry ConnectionGeometry_new(this IfcRelConnectsElements obj) {
@@ -156,7 +154,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates a new relating element of the given IfcElement subtype.
 		/// </summary>
 		public static T RelatingElement_new<T>(this IfcRelConnectsElements obj) where T : IfcElement { 
-			return (T)(Entity)obj.RelatingElement_new(typeof(T));
+			return (T)(object)obj.RelatingElement_new(typeof(T));
 		}
 
 		public static IfcElement RelatingElement_new(this IfcRelConnectsElements obj) {
@@ -201,7 +199,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// RelatedElement helpers follow the same rules as RelatingElement on this relationship.
 		/// </summary>
 		public static T RelatedElement_new<T>(this IfcRelConnectsElements obj) where T : IfcElement { 
-			return (T)(Entity)obj.RelatedElement_new(typeof(T));
+			return (T)(object)obj.RelatedElement_new(typeof(T));
 		}
 
 		public static IfcElement RelatedElement_new(this IfcRelConnectsElements obj) {
@@ -268,7 +266,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// IfcRelConnectsPorts because the attributes belong to different relationship types.
 		/// </summary>
 		public static T RelatingPort_new<T>(this IfcRelConnectsPortToElement obj) where T : IfcPort { 
-			return (T)(Entity)obj.RelatingPort_new(typeof(T));
+			return (T)(object)obj.RelatingPort_new(typeof(T));
 		}
 
 		public static IfcPort RelatingPort_new(this IfcRelConnectsPortToElement obj) {
@@ -311,7 +309,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// RelatedElement.
 		/// </summary>
 		public static T RelatedElement_new<T>(this IfcRelConnectsPortToElement obj) where T : IfcElement { 
-			return (T)(Entity)obj.RelatedElement_new(typeof(T));
+			return (T)(object)obj.RelatedElement_new(typeof(T));
 		}
 
 		public static IfcElement RelatedElement_new(this IfcRelConnectsPortToElement obj) {
@@ -344,7 +342,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// element.
 		/// </summary>
 		public static T RelatingPort_new<T>(this IfcRelConnectsPorts obj) where T : IfcPort { 
-			return (T)(Entity)obj.RelatingPort_new(typeof(T));
+			return (T)(object)obj.RelatingPort_new(typeof(T));
 		}
 
 		public static IfcPort RelatingPort_new(this IfcRelConnectsPorts obj) {
@@ -376,7 +374,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		}
 
 		public static T RelatedPort_new<T>(this IfcRelConnectsPorts obj) where T : IfcPort { 
-			return (T)(Entity)obj.RelatedPort_new(typeof(T));
+			return (T)(object)obj.RelatedPort_new(typeof(T));
 		}
 
 		public static IfcPort RelatedPort_new(this IfcRelConnectsPorts obj) {
@@ -412,7 +410,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// attributes.
 		/// </summary>
 		public static T RealizingElement_new<T>(this IfcRelConnectsPorts obj) where T : IfcElement { 
-			return (T)(Entity)obj.RealizingElement_new(typeof(T));
+			return (T)(object)obj.RealizingElement_new(typeof(T));
 		}
 
 		public static IfcElement RealizingElement_new(this IfcRelConnectsPorts obj) {
@@ -479,7 +477,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates a new related structural activity of type T.
 		/// </summary>
 		public static T RelatedStructuralActivity_new<T>(this IfcRelConnectsStructuralActivity obj) where T : IfcStructuralActivity { 
-			return (T)(Entity)obj.RelatedStructuralActivity_new(typeof(T));
+			return (T)(object)obj.RelatedStructuralActivity_new(typeof(T));
 		}
 
 		public static IfcStructuralActivity RelatedStructuralActivity_new(this IfcRelConnectsStructuralActivity obj) {
@@ -521,7 +519,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// IfcRelConnectsStructuralActivity. These overloads therefore cast through Entity.
 		/// </summary>
 		public static T RelatingElement_new<T>(this IfcRelConnectsStructuralElement obj) where T : IfcElement { 
-			return (T)(Entity)obj.RelatingElement_new(typeof(T));
+			return (T)(object)obj.RelatingElement_new(typeof(T));
 		}
 
 		public static IfcElement RelatingElement_new(this IfcRelConnectsStructuralElement obj) {
@@ -556,7 +554,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates a new related structural member of type T.
 		/// </summary>
 		public static T RelatedStructuralMember_new<T>(this IfcRelConnectsStructuralElement obj) where T : IfcStructuralMember { 
-			return (T)(Entity)obj.RelatedStructuralMember_new(typeof(T));
+			return (T)(object)obj.RelatedStructuralMember_new(typeof(T));
 		}
 
 		public static IfcStructuralMember RelatedStructuralMember_new(this IfcRelConnectsStructuralElement obj) {
@@ -591,7 +589,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Helpers for the member side of IfcRelConnectsStructuralMember.
 		/// </summary>
 		public static T RelatingStructuralMember_new<T>(this IfcRelConnectsStructuralMember obj) where T : IfcStructuralMember { 
-			return (T)(Entity)obj.RelatingStructuralMember_new(typeof(T));
+			return (T)(object)obj.RelatingStructuralMember_new(typeof(T));
 		}
 
 		public static IfcStructuralMember RelatingStructuralMember_new(this IfcRelConnectsStructuralMember obj) {
@@ -626,7 +624,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates the connection end of the relationship as type T.
 		/// </summary>
 		public static T RelatedStructuralConnection_new<T>(this IfcRelConnectsStructuralMember obj) where T : IfcStructuralConnection { 
-			return (T)(Entity)obj.RelatedStructuralConnection_new(typeof(T));
+			return (T)(object)obj.RelatedStructuralConnection_new(typeof(T));
 		}
 
 		public static IfcStructuralConnection RelatedStructuralConnection_new(this IfcRelConnectsStructuralMember obj) {
@@ -661,7 +659,7 @@ namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 		/// Creates a boundary condition of type T through the Type-based overload.
 		/// </summary>
 		public static T AppliedCondition_new<T>(this IfcRelConnectsStructuralMember obj) where T : IfcBoundaryCondition { 
-			return (T)(Entity)obj.AppliedCondition_new(typeof(T));
+			return (T)(object)obj.AppliedCondition_new(typeof(T));
 		}
 
 		public static IfcBoundaryCondition AppliedCondition_new(this IfcRelConnectsStructuralMember obj) {

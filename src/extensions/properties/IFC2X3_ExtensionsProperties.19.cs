@@ -1,7 +1,5 @@
 using Melvedex.Express.runtime.attributes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.builtin;
-using Melvedex.Express.schemas.IFC2X3.interfaces;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties;
 

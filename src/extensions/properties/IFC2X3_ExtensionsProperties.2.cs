@@ -1,9 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.utils;
-using Melvedex.Express.runtime.ms;
-using Melvedex.Express.runtime.sdai;
-using Melvedex.Express.runtime.exceptions;
 
 using Melvedex.Express.schemas.IFC2X3;
 

@@ -1,7 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.util;
-using Melvedex.Express.schemas.IFC2X3.lib;
-using Melvedex.Express.schemas.IFC2X3.types;
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 	public static partial class IFC2X3_ExtensionsProperties {

@@ -1,17 +1,5 @@
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.aggregate;
-using Melvedex.Express.schemas.IFC2X3.defined.boolean;
-using Melvedex.Express.schemas.IFC2X3.defined.enumeration;
-using Melvedex.Express.schemas.IFC2X3.defined.integer;
-using Melvedex.Express.schemas.IFC2X3.defined.logical;
-using Melvedex.Express.schemas.IFC2X3.defined.measure;
-using Melvedex.Express.schemas.IFC2X3.defined.numeric;
-using Melvedex.Express.schemas.IFC2X3.defined.real;
-using Melvedex.Express.schemas.IFC2X3.defined.select;
-using Melvedex.Express.schemas.IFC2X3.defined.@string;
-using Melvedex.Express.schemas.IFC2X3.entity;
-using Melvedex.Express.schemas.IFC2X3.entity.procedure;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties

@@ -1,11 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.enumerate;
-using Melvedex.Express.runtime.aggregate;
-using Melvedex.Express.runtime.cs;
-using Melvedex.Express.schemas.IFC2X3.types;
-using Melvedex.Express.schemas.IFC2X3.entities;
-using Melvedex.Express.schemas.IFC2X3.types.helpers;
-using Melvedex.Express.schemas.IFC2X3.types.rules;
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties
 {
     public static partial class IFC2X3_ExtensionsProperties

@@ -1,11 +1,6 @@
 namespace Melvedex.Express.schemas.IFC2X3.extensions.properties {
 	using Melvedex.Express.runtime.basetypes;
-	using Melvedex.Express.runtime.tools;
-	using Melvedex.Express.runtime.stringHandle.write;
-	using Melvedex.Express.runtime.doubleKeyDictionary;
 	using schemas.IFC2X3;
-	using schemaTools.entityClasses;
-	using schemaTools.selectClasses;
 
 	public static partial class IFC2X3_ExtensionsProperties {
 		#region IfcGeometricRepresentationSubContext.ParentContext

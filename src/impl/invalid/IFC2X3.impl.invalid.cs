@@ -1,14 +1,8 @@
 using System;
 
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.aggregates;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.support;
-using Melvedex.Express.runtime.typeadapters;
 
-using Melvedex.Express.schemas.IFC2X3.aggregates;
-using Melvedex.Express.schemas.IFC2X3.metamodel;
-using Melvedex.Express.schemas.IFC2X3.types;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

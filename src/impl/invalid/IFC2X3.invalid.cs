@@ -1,5 +1,5 @@
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
-	public class IfcBoilerType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoilerType {
+	public class IfcBoilerType_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoilerType {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -168,10 +168,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoilerType);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoilerType);
 	}
 
-	public class IfcBooleanClippingResult_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBooleanClippingResult {
+	public class IfcBooleanClippingResult_Impl : Melvedex.Express.schemas.IFC2X3.IfcBooleanClippingResult {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -254,10 +254,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBooleanClippingResult);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBooleanClippingResult);
 	}
 
-	public class IfcBooleanResult_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBooleanResult {
+	public class IfcBooleanResult_Impl : Melvedex.Express.schemas.IFC2X3.IfcBooleanResult {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -340,10 +340,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBooleanResult);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBooleanResult);
 	}
 
-	public class IfcBoundaryCondition_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryCondition {
+	public class IfcBoundaryCondition_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundaryCondition {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -371,10 +371,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryCondition);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundaryCondition);
 	}
 
-	public class IfcBoundaryEdgeCondition_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryEdgeCondition {
+	public class IfcBoundaryEdgeCondition_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundaryEdgeCondition {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -456,10 +456,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryEdgeCondition);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundaryEdgeCondition);
 	}
 
-	public class IfcBoundaryFaceCondition_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryFaceCondition {
+	public class IfcBoundaryFaceCondition_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundaryFaceCondition {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -514,10 +514,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryFaceCondition);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundaryFaceCondition);
 	}
 
-	public class IfcBoundaryNodeCondition_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryNodeCondition {
+	public class IfcBoundaryNodeCondition_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundaryNodeCondition {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -599,10 +599,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryNodeCondition);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundaryNodeCondition);
 	}
 
-	public class IfcBoundaryNodeConditionWarping_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryNodeConditionWarping {
+	public class IfcBoundaryNodeConditionWarping_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundaryNodeConditionWarping {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -693,10 +693,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundaryNodeConditionWarping);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundaryNodeConditionWarping);
 	}
 
-	public class IfcBoundedCurve_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundedCurve {
+	public class IfcBoundedCurve_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundedCurve {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -742,10 +742,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundedCurve);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundedCurve);
 	}
 
-	public class IfcBoundedSurface_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundedSurface {
+	public class IfcBoundedSurface_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundedSurface {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -782,10 +782,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundedSurface);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundedSurface);
 	}
 
-	public class IfcBoundingBox_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundingBox {
+	public class IfcBoundingBox_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoundingBox {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -872,10 +872,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoundingBox);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoundingBox);
 	}
 
-	public class IfcBoxedHalfSpace_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoxedHalfSpace {
+	public class IfcBoxedHalfSpace_Impl : Melvedex.Express.schemas.IFC2X3.IfcBoxedHalfSpace {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -958,10 +958,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			return null;
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBoxedHalfSpace);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBoxedHalfSpace);
 	}
 
-	public class IfcBuilding_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBuilding {
+	public class IfcBuilding_Impl : Melvedex.Express.schemas.IFC2X3.IfcBuilding {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -1189,10 +1189,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			return null;
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBuilding);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBuilding);
 	}
 
-	public class IfcBuildingElement_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBuildingElement {
+	public class IfcBuildingElement_Impl : Melvedex.Express.schemas.IFC2X3.IfcBuildingElement {
 		public System.Type __getSchemaType() {
 			return typeof(IFC2X3);
 		}
@@ -1460,6 +1460,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
 			}
 		}
 
-		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcBuildingElement);
+		protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcBuildingElement);
 	}
 }

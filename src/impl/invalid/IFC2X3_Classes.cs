@@ -54,7 +54,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
             set {
                 // Refusal is left entirely to NoWrite. If that call returns normally, the assigned
                 // value is simply dropped, because nothing here stores it.
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -63,7 +63,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -73,7 +73,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// type argument is never read.
         /// </summary>
         public override IfcOwnerHistory OwnerHistory_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -82,7 +82,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -91,7 +91,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -104,7 +104,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
             // Inverse setters are protected, so only subclasses can reach this NoWrite call.
             // Public code cannot assign an inverse relation at all.
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -113,7 +113,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -122,7 +122,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -131,7 +131,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -140,7 +140,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -149,7 +149,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -158,7 +158,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -167,7 +167,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -181,12 +181,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCostValue OriginalValue_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -195,12 +195,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCostValue CurrentValue_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -209,12 +209,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCostValue TotalReplacementCost_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -227,12 +227,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcActorSelect Owner_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -241,12 +241,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcActorSelect User_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -255,12 +255,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcPerson ResponsiblePerson_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -273,12 +273,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCalendarDate IncorporationDate_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -287,12 +287,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCostValue DepreciatedValue_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -339,7 +339,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -348,7 +348,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -361,7 +361,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -369,7 +369,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// The requested type is ignored. No placement of any kind is created.
         /// </summary>
         public override IfcAxis2Placement2D Position_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -382,7 +382,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -391,7 +391,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -400,7 +400,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -409,7 +409,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -418,7 +418,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -427,7 +427,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -436,7 +436,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -445,7 +445,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -458,7 +458,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -495,7 +495,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -504,7 +504,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -513,12 +513,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCartesianPoint Location_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -531,7 +531,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -540,7 +540,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -549,7 +549,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// created.
         /// </summary>
         public override IfcDirection Axis_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -562,7 +562,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -600,7 +600,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -609,7 +609,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -622,12 +622,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCartesianPoint Location_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -636,7 +636,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -645,12 +645,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcDirection RefDirection_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -663,7 +663,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -701,7 +701,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -710,7 +710,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -719,12 +719,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcCartesianPoint Location_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -733,7 +733,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -742,12 +742,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcDirection Axis_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -760,12 +760,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcDirection RefDirection_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -777,7 +777,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -815,7 +815,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -824,7 +824,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -833,7 +833,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -846,7 +846,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -859,7 +859,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -868,7 +868,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// type. It still calls NoWrite and returns null, so no empty list is handed out.
         /// </summary>
         public override ListType<IfcCartesianPoint> ControlPointsList_new() {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -880,7 +880,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -893,7 +893,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -905,7 +905,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -918,7 +918,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -931,7 +931,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -969,7 +969,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -978,12 +978,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcOwnerHistory OwnerHistory_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -992,7 +992,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1001,7 +1001,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1010,7 +1010,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1019,7 +1019,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1037,7 +1037,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1046,7 +1046,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1055,7 +1055,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1076,7 +1076,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// The requested placement type is ignored. NoWrite is called and null is returned.
         /// </summary>
         public override IfcObjectPlacement ObjectPlacement_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1088,12 +1088,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcProductRepresentation Representation_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1102,7 +1102,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1115,7 +1115,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1124,7 +1124,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1133,7 +1133,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1142,7 +1142,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1151,7 +1151,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1160,7 +1160,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1169,7 +1169,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1178,7 +1178,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1187,7 +1187,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1196,7 +1196,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1205,7 +1205,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1214,7 +1214,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1227,7 +1227,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1265,7 +1265,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1274,12 +1274,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override IfcOwnerHistory OwnerHistory_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1288,7 +1288,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1297,7 +1297,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1306,7 +1306,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1315,7 +1315,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1324,7 +1324,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1333,7 +1333,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1342,7 +1342,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1355,7 +1355,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1364,7 +1364,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// set.
         /// </summary>
         public override SetType<IfcPropertySetDefinition> HasPropertySets_new() {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1373,7 +1373,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1386,7 +1386,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1394,7 +1394,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// Same rule as HasPropertySets_new: NoWrite, then null.
         /// </summary>
         public override ListType<IfcRepresentationMap> RepresentationMaps_new() {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1403,7 +1403,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1412,7 +1412,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1425,7 +1425,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1463,7 +1463,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1472,7 +1472,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1481,7 +1481,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1494,7 +1494,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1503,12 +1503,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
         public override ListType<IfcCartesianPoint> ControlPointsList_new() {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1517,7 +1517,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1526,7 +1526,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1535,7 +1535,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1547,7 +1547,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1559,7 +1559,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1605,7 +1605,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1617,7 +1617,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1626,7 +1626,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1639,7 +1639,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1647,7 +1647,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// The requested operator type is ignored. NoWrite is called and no transform is created.
         /// </summary>
         public override IfcCartesianTransformationOperator2D TextureTransform_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1659,7 +1659,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1671,7 +1671,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1708,7 +1708,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1717,7 +1717,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             } 
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1730,7 +1730,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1738,7 +1738,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// The type argument is ignored. NoWrite is called and null is returned.
         /// </summary>
         public override IfcAxis2Placement3D Position_new(System.Type type) {
-            Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+            Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             return null;
         }
 
@@ -1750,7 +1750,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             protected set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1763,7 +1763,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1772,7 +1772,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 
@@ -1781,7 +1781,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 return null;
             }
             set {
-                Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite();
+                Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
             }
         }
 

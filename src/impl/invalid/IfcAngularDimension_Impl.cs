@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.service.step;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

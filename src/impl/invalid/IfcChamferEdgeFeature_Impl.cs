@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcChamferEdgeFeature. It has no fields, every attribute reads as null, and every
 /// setter and _new factory calls IFC2X3_Impl.NoWrite instead of storing anything.
 /// </summary>
-public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcChamferEdgeFeature {
+public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.IfcChamferEdgeFeature {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -34,12 +34,12 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// Null is the answer for every attribute here, identity and ownership included, so readers
 	/// must null-check before using any of them.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcGloballyUniqueId GlobalId { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcOwnerHistory OwnerHistory { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -48,16 +48,16 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// The type argument is ignored. NoWrite is called first; if it returns, the result is null, so
 	/// no OwnerHistory is ever created or attached.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Name { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcText Description { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcText Description { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -66,37 +66,37 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// Inverse attributes have protected setters, so only derived classes can reach NoWrite through
 	/// them. Outside code can only read the null.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelAssigns> HasAssignments { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDecomposes> IsDecomposedBy { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDecomposes> Decomposes { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelAssociates> HasAssociations { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel ObjectType { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel ObjectType { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDefines> IsDefinedBy { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefines> IsDefinedBy { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcObjectPlacement ObjectPlacement { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -104,90 +104,90 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// <summary>
 	/// Like the other _new methods, this never builds a placement; callers get null after NoWrite.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcProductRepresentation Representation { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcProductRepresentation Representation_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelAssignsToProduct> ReferencedBy { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssignsToProduct> ReferencedBy { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcIdentifier Tag { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcIdentifier Tag { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelFillsElement> FillsVoids { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelFillsElement> FillsVoids { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelConnectsElements> ConnectedTo { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedTo { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelCoversBldgElements> HasCoverings { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelCoversBldgElements> HasCoverings { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelProjectsElement> HasProjections { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelProjectsElement> HasProjections { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelConnectsStructuralElement> HasStructuralMember { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsStructuralElement> HasStructuralMember { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelReferencedInSpatialStructure> ReferencedInStructures { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelReferencedInSpatialStructure> ReferencedInStructures { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelConnectsPortToElement> HasPorts { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsPortToElement> HasPorts { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelVoidsElement> HasOpenings { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelVoidsElement> HasOpenings { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelConnectsWithRealizingElements> IsConnectionRealization { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsWithRealizingElements> IsConnectionRealization { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelSpaceBoundary> ProvidesBoundaries { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelSpaceBoundary> ProvidesBoundaries { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelConnectsElements> ConnectedFrom { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedFrom { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelContainedInSpatialStructure> ContainedInStructure { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelContainedInSpatialStructure> ContainedInStructure { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelVoidsElement> VoidsElements { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelVoidsElement> VoidsElements { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -196,17 +196,17 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// FeatureLength, Width and Height read null rather than zero, so code that derives sizes from
 	/// them must treat null as a missing value.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure FeatureLength { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure FeatureLength { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure Width { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure Width { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure Height { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure Height { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -215,5 +215,5 @@ public class IfcChamferEdgeFeature_Impl : Melvedex.Express.schemas.IFC2X3.impl.i
 	/// Static and set when the class initialises, so getFacadeType has a value before any instance
 	/// exists. It is shared by all instances.
 	/// </summary>
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcChamferEdgeFeature);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcChamferEdgeFeature);
 }} // namespace

@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcCircleHollowProfileDef. Every read is null, and every write or _new call goes to
 /// NoWrite.
 /// </summary>
-public class IfcCircleHollowProfileDef_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCircleHollowProfileDef {
+public class IfcCircleHollowProfileDef_Impl : Melvedex.Express.schemas.IFC2X3.IfcCircleHollowProfileDef {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -20,17 +20,17 @@ public class IfcCircleHollowProfileDef_Impl : Melvedex.Express.schemas.IFC2X3.im
 	
 	public static IfcCircleHollowProfileDef_Impl __create(object none) {
 		return new IfcCircleHollowProfileDef_Impl();	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcProfileTypeEnum ProfileType { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcProfileTypeEnum ProfileType { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel ProfileName { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel ProfileName { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcAxis2Placement2D Position { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcAxis2Placement2D Position { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -38,11 +38,11 @@ public class IfcCircleHollowProfileDef_Impl : Melvedex.Express.schemas.IFC2X3.im
 	/// <summary>
 	/// The type argument is ignored. Null is returned after NoWrite, so no 2D placement is created.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcAxis2Placement2D Position_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcAxis2Placement2D Position_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure Radius { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure Radius { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -51,10 +51,10 @@ public class IfcCircleHollowProfileDef_Impl : Melvedex.Express.schemas.IFC2X3.im
 	/// WallThickness and Radius both read null, so any comparison between them must treat null as
 	/// missing, not as zero.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure WallThickness { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure WallThickness { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCircleHollowProfileDef);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcCircleHollowProfileDef);
 }} // namespace

@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcCircle. Radius and Position read null rather than a zero radius or an origin
 /// placement, and writes go to NoWrite.
 /// </summary>
-public class IfcCircle_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCircle {
+public class IfcCircle_Impl : Melvedex.Express.schemas.IFC2X3.IfcCircle {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -20,12 +20,12 @@ public class IfcCircle_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCi
 	
 	public static IfcCircle_Impl __create(object none) {
 		return new IfcCircle_Impl();	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcPresentationLayerAssignment> LayerAssignments { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcPresentationLayerAssignment> LayerAssignments { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcStyledItem> StyledByItem { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcStyledItem> StyledByItem { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -34,12 +34,12 @@ public class IfcCircle_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCi
 	/// Dim has a protected setter like the inverses, so outside code can only read it, and it reads
 	/// null rather than a dimension count.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcDimensionCount Dim { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcDimensionCount Dim { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcAxis2Placement Position { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcAxis2Placement Position { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -48,14 +48,14 @@ public class IfcCircle_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCi
 	/// The requested placement type is ignored. After NoWrite, null is returned and no placement is
 	/// attached.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcAxis2Placement Position_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcAxis2Placement Position_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcPositiveLengthMeasure Radius { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure Radius { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCircle);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcCircle);
 }} // namespace

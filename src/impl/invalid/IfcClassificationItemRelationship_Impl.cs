@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcClassificationItemRelationship. It reports neither a relating item nor related
 /// items.
 /// </summary>
-public class IfcClassificationItemRelationship_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassificationItemRelationship {
+public class IfcClassificationItemRelationship_Impl : Melvedex.Express.schemas.IFC2X3.IfcClassificationItemRelationship {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -20,7 +20,7 @@ public class IfcClassificationItemRelationship_Impl : Melvedex.Express.schemas.I
 	
 	public static IfcClassificationItemRelationship_Impl __create(object none) {
 		return new IfcClassificationItemRelationship_Impl();	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationItem RelatingItem { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcClassificationItem RelatingItem { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -28,11 +28,11 @@ public class IfcClassificationItemRelationship_Impl : Melvedex.Express.schemas.I
 	/// <summary>
 	/// Ignores the type. Null is returned after NoWrite, and no item is created.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationItem RelatingItem_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcClassificationItem RelatingItem_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationItem> RelatedItems { 
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcClassificationItem> RelatedItems { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -40,9 +40,9 @@ public class IfcClassificationItemRelationship_Impl : Melvedex.Express.schemas.I
 	/// <summary>
 	/// Returns null instead of a new empty SetType. Callers adding items must check for null.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationItem> RelatedItems_new() {
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcClassificationItem> RelatedItems_new() {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassificationItemRelationship);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcClassificationItemRelationship);
 }} // namespace

@@ -4,7 +4,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// <summary>
 /// Data-less IfcClassificationNotation. NotationFacets reads null, not an empty set.
 /// </summary>
-public class IfcClassificationNotation_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassificationNotation {
+public class IfcClassificationNotation_Impl : Melvedex.Express.schemas.IFC2X3.IfcClassificationNotation {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -19,7 +19,7 @@ public class IfcClassificationNotation_Impl : Melvedex.Express.schemas.IFC2X3.im
 	
 	public static IfcClassificationNotation_Impl __create(object none) {
 		return new IfcClassificationNotation_Impl();	}
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationNotationFacet> NotationFacets { 
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcClassificationNotationFacet> NotationFacets { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -27,9 +27,9 @@ public class IfcClassificationNotation_Impl : Melvedex.Express.schemas.IFC2X3.im
 	/// <summary>
 	/// Calls NoWrite, then returns null. No set exists for callers to fill.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationNotationFacet> NotationFacets_new() {
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcClassificationNotationFacet> NotationFacets_new() {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassificationNotation);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcClassificationNotation);
 }} // namespace

@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcClassification. Source, Edition, EditionDate and Name all read null, and writes go
 /// to NoWrite.
 /// </summary>
-public class IfcClassification_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassification {
+public class IfcClassification_Impl : Melvedex.Express.schemas.IFC2X3.IfcClassification {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -20,17 +20,17 @@ public class IfcClassification_Impl : Melvedex.Express.schemas.IFC2X3.impl.inval
 	
 	public static IfcClassification_Impl __create(object none) {
 		return new IfcClassification_Impl();	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Source { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Source { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Edition { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Edition { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcCalendarDate EditionDate { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate EditionDate { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -38,11 +38,11 @@ public class IfcClassification_Impl : Melvedex.Express.schemas.IFC2X3.impl.inval
 	/// <summary>
 	/// No IfcCalendarDate is built. The type argument is ignored and null follows NoWrite.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcCalendarDate EditionDate_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate EditionDate_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Name { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -51,10 +51,10 @@ public class IfcClassification_Impl : Melvedex.Express.schemas.IFC2X3.impl.inval
 	/// Contains is an inverse with a protected setter. It reads null rather than an empty
 	/// collection of items.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcClassificationItem> Contains { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcClassificationItem> Contains { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClassification);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcClassification);
 }} // namespace

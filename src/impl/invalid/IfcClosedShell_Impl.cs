@@ -4,7 +4,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// <summary>
 /// Data-less IfcClosedShell. It has no faces, and writes go to NoWrite.
 /// </summary>
-public class IfcClosedShell_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClosedShell {
+public class IfcClosedShell_Impl : Melvedex.Express.schemas.IFC2X3.IfcClosedShell {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -19,12 +19,12 @@ public class IfcClosedShell_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.
 	
 	public static IfcClosedShell_Impl __create(object none) {
 		return new IfcClosedShell_Impl();	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcPresentationLayerAssignment> LayerAssignments { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcPresentationLayerAssignment> LayerAssignments { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcStyledItem> StyledByItem { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcStyledItem> StyledByItem { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -33,7 +33,7 @@ public class IfcClosedShell_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.
 	/// CfsFaces reads null, not an empty set, so code that counts or walks faces must check for
 	/// null first.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcFace> CfsFaces { 
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcFace> CfsFaces { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -41,9 +41,9 @@ public class IfcClosedShell_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.
 	/// <summary>
 	/// Returns null after NoWrite. No face set is created for callers to fill.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcFace> CfsFaces_new() {
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcFace> CfsFaces_new() {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcClosedShell);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcClosedShell);
 }} // namespace

@@ -5,7 +5,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// Data-less IfcCoilType. Reads return null, and writes and _new calls go through
 /// IFC2X3_Impl.NoWrite; nothing is ever stored.
 /// </summary>
-public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCoilType {
+public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.IfcCoilType {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -23,51 +23,51 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// </summary>
 	public static IfcCoilType_Impl __create(object none) {
 		return new IfcCoilType_Impl();	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcGloballyUniqueId GlobalId { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcOwnerHistory OwnerHistory { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+	public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Name { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcText Description { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcText Description { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelAssigns> HasAssignments { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDecomposes> IsDecomposedBy { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDecomposes> Decomposes { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelAssociates> HasAssociations { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel ApplicableOccurrence { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel ApplicableOccurrence { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -76,7 +76,7 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// A null collection comes back, not an empty SetType, so code that iterates HasPropertySets
 	/// must check for null first.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcPropertySetDefinition> HasPropertySets { 
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -84,11 +84,11 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// <summary>
 	/// No set is created to fill. NoWrite is called and, if it returns, null is the result.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.IfcPropertySetDefinition> HasPropertySets_new() {
+	public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets_new() {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.IfcRelDefinesByType> ObjectTypeOf { 
+	public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByType> ObjectTypeOf { 
 		get {
 			return null;  		} 
 		protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -96,21 +96,21 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// <summary>
 	/// RepresentationMaps is likewise null rather than an empty ListType.
 	/// </summary>
-	public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.IfcRepresentationMap> RepresentationMaps { 
+	public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.IfcRepresentationMap> RepresentationMaps_new() {
+	public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps_new() {
 		Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite();
 		return null;
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Tag { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Tag { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel ElementType { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel ElementType { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -118,7 +118,7 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// <summary>
 	/// PredefinedType reads null, so no enumeration value is reported, not even a default one.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcCoilTypeEnum PredefinedType { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcCoilTypeEnum PredefinedType { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -126,5 +126,5 @@ public class IfcCoilType_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.Ifc
 	/// <summary>
 	/// Read by getFacadeType. It points at the invalid IfcCoilType facade.
 	/// </summary>
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcCoilType);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcCoilType);
 }} // namespace

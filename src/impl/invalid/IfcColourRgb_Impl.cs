@@ -4,7 +4,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// <summary>
 /// Data-less IfcColourRgb. Name and all three channels read null, and writes go to NoWrite.
 /// </summary>
-public class IfcColourRgb_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcColourRgb {
+public class IfcColourRgb_Impl : Melvedex.Express.schemas.IFC2X3.IfcColourRgb {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -19,7 +19,7 @@ public class IfcColourRgb_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.If
 	
 	public static IfcColourRgb_Impl __create(object none) {
 		return new IfcColourRgb_Impl();	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Name { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
@@ -27,20 +27,20 @@ public class IfcColourRgb_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.If
 	/// <summary>
 	/// Red, Green and Blue are null, not 0, so null must not be read as black.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcNormalisedRatioMeasure Red { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcNormalisedRatioMeasure Red { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcNormalisedRatioMeasure Green { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcNormalisedRatioMeasure Green { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcNormalisedRatioMeasure Blue { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcNormalisedRatioMeasure Blue { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcColourRgb);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcColourRgb);
 }} // namespace

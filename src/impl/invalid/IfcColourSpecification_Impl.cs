@@ -4,7 +4,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid{
 /// <summary>
 /// Data-less IfcColourSpecification. Its single attribute reads null and cannot be written.
 /// </summary>
-public class IfcColourSpecification_Impl : Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcColourSpecification {
+public class IfcColourSpecification_Impl : Melvedex.Express.schemas.IFC2X3.IfcColourSpecification {
 	public System.Type __getSchemaType() {
 		return typeof(Melvedex.Express.schemas.IFC2X3.IFC2X3);
 	}
@@ -22,10 +22,10 @@ public class IfcColourSpecification_Impl : Melvedex.Express.schemas.IFC2X3.impl.
 	/// <summary>
 	/// Null means no name, which is different from an empty label.
 	/// </summary>
-	public override Melvedex.Express.schemas.IFC2X3.impl.IfcLabel Name { 
+	public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name { 
 		get {
 			return null;  		} 
 		set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
 	}
-	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcColourSpecification);
+	protected static System.Type __facadeType = typeof(Melvedex.Express.schemas.IFC2X3.IfcColourSpecification);
 }} // namespace

@@ -1,8 +1,5 @@
 using System;
-using Melvedex.Express.SDAI;
-using Melvedex.Express.runtime.validate;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.exception;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {

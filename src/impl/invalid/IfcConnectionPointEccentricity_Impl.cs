@@ -1,7 +1,6 @@
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.exceptions;
     using Melvedex.Express.schemas.IFC2X3;
     /// GENERATED - please don't edit IfcConnectionPointEccentricity_Impl by hand
     public class IfcConnectionPointEccentricity_Impl : IfcConnectionPointEccentricity

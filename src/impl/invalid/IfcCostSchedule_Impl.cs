@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.IfcXml;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

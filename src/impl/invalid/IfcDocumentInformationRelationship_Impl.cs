@@ -31,7 +31,7 @@ namespace  Melvedex.Express.schemas.IFC2X3.impl.invalid
         }
   public override Melvedex.Express.schemas.IFC2X3.IfcDocumentInformation RelatingDocument
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of RelatingDocument
 
 
@@ -39,23 +39,23 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// The type argument is not used; after NoWrite the result is null.
     /// </summary>
     public override Melvedex.Express.schemas.IFC2X3.IfcDocumentInformation RelatingDocument_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   /// <summary>
   /// Reads as null rather than an empty set, so a relationship shows no related documents at all.
   /// </summary>
   public override SetType< Melvedex.Express.schemas.IFC2X3.IfcDocumentInformation> RelatedDocuments
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of RelatedDocuments
 
 
     public override SetType<Melvedex.Express.schemas.IFC2X3.IfcDocumentInformation> RelatedDocuments_new ()
-  { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+  { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel RelationshipType
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of RelationshipType
 
 

@@ -47,17 +47,17 @@ namespace  Melvedex.Express.schemas.IFC2X3.impl.invalid
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcIdentifier DocumentId
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of DocumentId
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Name
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText Description
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Description
 
   /// <summary>
@@ -66,7 +66,7 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override SetType< Melvedex.Express.schemas.IFC2X3.IfcDocumentReference> DocumentReferences
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of DocumentReferences
 
 
@@ -75,31 +75,31 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// set.
     /// </summary>
     public override SetType<Melvedex.Express.schemas.IFC2X3.IfcDocumentReference> DocumentReferences_new ()
-  { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+  { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText Purpose
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Purpose
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText IntendedUse
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of IntendedUse
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText Scope
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Scope
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Revision
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Revision
 
   public override Melvedex.Express.schemas.IFC2X3.IfcActorSelect DocumentOwner
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of DocumentOwner
 
 
@@ -107,73 +107,73 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// The requested concrete type for the select value is not consulted.
     /// </summary>
     public override Melvedex.Express.schemas.IFC2X3.IfcActorSelect DocumentOwner_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override SetType< Melvedex.Express.schemas.IFC2X3.IfcActorSelect> Editors
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Editors
 
 
     public override SetType<Melvedex.Express.schemas.IFC2X3.IfcActorSelect> Editors_new ()
-  { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+  { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcDateAndTime CreationTime
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of CreationTime
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcDateAndTime CreationTime_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcDateAndTime LastRevisionTime
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of LastRevisionTime
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcDateAndTime LastRevisionTime_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcDocumentElectronicFormat ElectronicFormat
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ElectronicFormat
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcDocumentElectronicFormat ElectronicFormat_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate ValidFrom
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ValidFrom
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate ValidFrom_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate ValidUntil
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ValidUntil
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcCalendarDate ValidUntil_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   /// <summary>
   /// Enumeration attributes also read as null, not as any member of the enumeration.
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcDocumentConfidentialityEnum Confidentiality
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Confidentiality
 
   public override Melvedex.Express.schemas.IFC2X3.IfcDocumentStatusEnum Status
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Status
 
   /// <summary>
@@ -182,12 +182,12 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcDocumentInformationRelationship> IsPointedTo
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of IsPointedTo
 
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcDocumentInformationRelationship> IsPointer
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of IsPointer
 
 

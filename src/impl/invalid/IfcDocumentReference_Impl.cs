@@ -31,17 +31,17 @@ namespace  Melvedex.Express.schemas.IFC2X3.impl.invalid
         }
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Location
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Location
 
   public override Melvedex.Express.schemas.IFC2X3.IfcIdentifier ItemReference
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ItemReference
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Name
 
   /// <summary>
@@ -50,7 +50,7 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcDocumentInformation> ReferenceToDocument
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ReferenceToDocument
 
 

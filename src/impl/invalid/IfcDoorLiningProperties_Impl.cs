@@ -31,12 +31,12 @@ namespace  Melvedex.Express.schemas.IFC2X3.impl.invalid
         }
   public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of GlobalId
 
   public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of OwnerHistory
 
 
@@ -45,21 +45,21 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// history.
     /// </summary>
     public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Name
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText Description
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Description
 
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of HasAssociations
 
   /// <summary>
@@ -68,12 +68,12 @@ protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite
   /// </summary>
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByProperties> PropertyDefinitionOf
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PropertyDefinitionOf
 
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcTypeObject> DefinesType
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of DefinesType
 
   /// <summary>
@@ -82,27 +82,27 @@ protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure LiningDepth
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of LiningDepth
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure LiningThickness
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of LiningThickness
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure ThresholdDepth
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ThresholdDepth
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure ThresholdThickness
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ThresholdThickness
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure TransomThickness
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of TransomThickness
 
   /// <summary>
@@ -110,32 +110,32 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcLengthMeasure TransomOffset
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of TransomOffset
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLengthMeasure LiningOffset
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of LiningOffset
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLengthMeasure ThresholdOffset
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ThresholdOffset
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure CasingThickness
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of CasingThickness
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure CasingDepth
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of CasingDepth
 
   public override Melvedex.Express.schemas.IFC2X3.IfcShapeAspect ShapeAspectStyle
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ShapeAspectStyle
 
 
@@ -143,7 +143,7 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// The requested type is ignored; after NoWrite the caller receives null.
     /// </summary>
     public override Melvedex.Express.schemas.IFC2X3.IfcShapeAspect ShapeAspectStyle_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
                     /// <summary>
                     /// Static facade type shared by all instances; getFacadeType returns it.

@@ -31,31 +31,31 @@ namespace  Melvedex.Express.schemas.IFC2X3.impl.invalid
         }
   public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of GlobalId
 
   public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of OwnerHistory
 
 
     public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
   public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Name
 
   public override Melvedex.Express.schemas.IFC2X3.IfcText Description
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of Description
 
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of HasAssociations
 
   /// <summary>
@@ -64,17 +64,17 @@ protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite
   /// </summary>
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByProperties> PropertyDefinitionOf
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PropertyDefinitionOf
 
   public override InverseType<Melvedex.Express.schemas.IFC2X3.IfcTypeObject> DefinesType
  { get {  return null; } //- atomic inverse
-protected set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+protected set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of DefinesType
 
   public override Melvedex.Express.schemas.IFC2X3.IfcPositiveLengthMeasure PanelDepth
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PanelDepth
 
   /// <summary>
@@ -82,7 +82,7 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcDoorPanelOperationEnum PanelOperation
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PanelOperation
 
   /// <summary>
@@ -90,17 +90,17 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
   /// </summary>
   public override Melvedex.Express.schemas.IFC2X3.IfcNormalisedRatioMeasure PanelWidth
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PanelWidth
 
   public override Melvedex.Express.schemas.IFC2X3.IfcDoorPanelPositionEnum PanelPosition
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of PanelPosition
 
   public override Melvedex.Express.schemas.IFC2X3.IfcShapeAspect ShapeAspectStyle
  { get {  return null; }
-set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); } 
+set { Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); } 
  } // end of ShapeAspectStyle
 
 
@@ -108,7 +108,7 @@ set { Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); }
     /// The requested type is not used; after NoWrite the result is null.
     /// </summary>
     public override Melvedex.Express.schemas.IFC2X3.IfcShapeAspect ShapeAspectStyle_new (System.Type type)
-{ Melvedex.Express.schemas.IFC2X3.impl.invalid.IFC2X3_Impl.NoWrite(); return null; } 
+{ Melvedex.Express.schemas.IFC2X3.impl.IFC2X3_Impl.NoWrite(); return null; } 
 
                     /// <summary>
                     /// Static, shared by all instances, and naming the public entity type.

@@ -37,24 +37,24 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
             // Null means the record is missing, not that it has an empty id, so callers must check
             // before use.
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcOwnerHistory OwnerHistory {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         /// <summary>
         /// The return is reached only if NoWrite returns. The caller then gets null instead of a
         /// new owner history.
         /// </summary>
-        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3.IFC2X3_Impl.NoWrite(); return null; }
+        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3_Impl.NoWrite(); return null; }
         public override IfcLabel Name {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcText Description {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         #endregion
         
@@ -63,52 +63,52 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// Inverse relations read as null, not as empty collections, so loops over them need a null
         /// check. The setter is protected, so only the type hierarchy can attempt a write.
         /// </summary>
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssigns> HasAssignments { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> IsDecomposedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> Decomposes { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssigns> HasAssignments { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> IsDecomposedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> Decomposes { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region	IfcObject
         public override IfcLabel ObjectType {
             get { return null; }
-            set {IFC2X3.IFC2X3_Impl.NoWrite();}
+            set {IFC2X3_Impl.NoWrite();}
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefines> IsDefinedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefines> IsDefinedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcProduct
         public override IfcObjectPlacement ObjectPlacement {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override IfcObjectPlacement ObjectPlacement_new ( System.Type type ) { IFC2X3.IFC2X3_Impl.NoWrite(); return null; }
+        public override IfcObjectPlacement ObjectPlacement_new ( System.Type type ) { IFC2X3_Impl.NoWrite(); return null; }
         public override IfcProductRepresentation Representation {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override IfcProductRepresentation Representation_new ( System.Type type ) { IFC2X3.IFC2X3_Impl.NoWrite(); return null; }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssignsToProduct> ReferencedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override IfcProductRepresentation Representation_new ( System.Type type ) { IFC2X3_Impl.NoWrite(); return null; }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssignsToProduct> ReferencedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcElement
         public override IfcIdentifier Tag {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelFillsElement> FillsVoids { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsElements> ConnectedTo { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelCoversBldgElements> HasCoverings { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelProjectsElement> HasProjections { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsStructuralElement> HasStructuralMember { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelReferencedInSpatialStructure> ReferencedInStructures { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsPortToElement> HasPorts { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelVoidsElement> HasOpenings { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsWithRealizingElements> IsConnectionRealization { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelSpaceBoundary> ProvidesBoundaries { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsElements> ConnectedFrom { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelContainedInSpatialStructure> ContainedInStructure { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelFlowControlElements> HasControlElements { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelFillsElement> FillsVoids { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsElements> ConnectedTo { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelCoversBldgElements> HasCoverings { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelProjectsElement> HasProjections { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsStructuralElement> HasStructuralMember { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelReferencedInSpatialStructure> ReferencedInStructures { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsPortToElement> HasPorts { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelVoidsElement> HasOpenings { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsWithRealizingElements> IsConnectionRealization { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelSpaceBoundary> ProvidesBoundaries { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelConnectsElements> ConnectedFrom { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelContainedInSpatialStructure> ContainedInStructure { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelFlowControlElements> HasControlElements { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcDistributionElement
@@ -124,12 +124,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
             /// </summary>
             public override IfcElectricDistributionPointFunctionEnum DistributionPointFunction {
                 get { return null; }
-                set { IFC2X3.IFC2X3_Impl.NoWrite();}
+                set { IFC2X3_Impl.NoWrite();}
             }
             
             public override IfcLabel UserDefinedFunction {
                 get { return null; }
-                set { IFC2X3.IFC2X3_Impl.NoWrite();}
+                set { IFC2X3_Impl.NoWrite();}
             }
         #endregion
         

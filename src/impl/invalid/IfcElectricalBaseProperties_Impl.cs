@@ -24,25 +24,25 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         #region IfcRoot
         public override IfcGloballyUniqueId GlobalId {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcOwnerHistory OwnerHistory {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3.IFC2X3_Impl.NoWrite(); return null; }
+        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3_Impl.NoWrite(); return null; }
         public override IfcLabel Name {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcText Description {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         #endregion
         
         #region IfcPropertyDefinition
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcPropertySetDefinition
@@ -50,8 +50,8 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// Null, not an empty collection, so callers looking for defining relations must check
         /// first.
         /// </summary>
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefinesByProperties> PropertyDefinitionOf { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcTypeObject> DefinesType { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefinesByProperties> PropertyDefinitionOf { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcTypeObject> DefinesType { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcElectricalBaseProperties
@@ -60,15 +60,15 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// </summary>
         public override IfcEnergySequenceEnum EnergySequence {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcLabel UserDefinedEnergySequence {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcElectricCurrentEnum ElectricCurrentType {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         /// <summary>
         /// Measures read as null, meaning absent. Callers must not treat null as zero volts or any
@@ -76,34 +76,34 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// </summary>
         public override IfcElectricVoltageMeasure InputVoltage {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcFrequencyMeasure InputFrequency {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcElectricCurrentMeasure FullLoadCurrent {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcElectricCurrentMeasure MinimumCircuitCurrent {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcPowerMeasure MaximumPowerInput {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcPowerMeasure RatedPowerInput {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         /// <summary>
         /// A nullable long, so null means no phase count at all, which is distinct from zero.
         /// </summary>
         public override System.Nullable<System.Int64> InputPhase {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         #endregion
         

@@ -24,36 +24,36 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         #region IfcRoot
         public override IfcGloballyUniqueId GlobalId {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcOwnerHistory OwnerHistory {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3.IFC2X3_Impl.NoWrite(); return null; }
+        public override IfcOwnerHistory OwnerHistory_new ( System.Type type ) { IFC2X3_Impl.NoWrite(); return null; }
         public override IfcLabel Name {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         public override IfcText Description {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
         #endregion
         
         #region	IfcObjectDefinition
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssigns> HasAssignments { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> IsDecomposedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> Decomposes { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssigns> HasAssignments { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> IsDecomposedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDecomposes> Decomposes { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssociates> HasAssociations { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region	IfcObject
         public override IfcLabel ObjectType {
             get { return null; }
-            set { IFC2X3.IFC2X3_Impl.NoWrite();}
+            set { IFC2X3_Impl.NoWrite();}
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefines> IsDefinedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelDefines> IsDefinedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcGroup
@@ -61,7 +61,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// Null rather than an empty collection, so member lookups through the group must check for
         /// null.
         /// </summary>
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssignsToGroup> IsGroupedBy { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelAssignsToGroup> IsGroupedBy { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcSystem
@@ -69,7 +69,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// Null, so a missing circuit serves no buildings. The setter is protected and only calls
         /// NoWrite.
         /// </summary>
-        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelServicesBuildings> ServicesBuildings { get { return null; } protected set { IFC2X3.IFC2X3_Impl.NoWrite();} }
+        public override Melvedex.Express.runtime.basetypes.InverseType<IfcRelServicesBuildings> ServicesBuildings { get { return null; } protected set { IFC2X3_Impl.NoWrite();} }
         #endregion
         
         #region IfcElectricalCircuit

@@ -1,12 +1,7 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.attributes;
-using Melvedex.Express.runtime.meta;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.clone;
-using Melvedex.Express.runtime.serialize;
-using Melvedex.Express.runtime.tools;
-using Melvedex.Express.schemas.types;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

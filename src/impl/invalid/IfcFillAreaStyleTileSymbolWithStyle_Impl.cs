@@ -39,7 +39,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcAnnotationSymbolOccurrence Symbol {
+        public override Melvedex.Express.schemas.IFC2X3.IfcAnnotationSymbolOccurrence Symbol {
             get {
                 return null;
             }
@@ -47,7 +47,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcAnnotationSymbolOccurrence Symbol_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcAnnotationSymbolOccurrence Symbol_new(System.Type type) {
             // The write is rejected first. If NoWrite returns, the caller still gets null, not a
             // new Symbol.
             IFC2X3_Impl.NoWrite();

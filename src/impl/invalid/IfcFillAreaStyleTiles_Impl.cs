@@ -39,7 +39,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOneDirectionRepeatFactor TilingPattern {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOneDirectionRepeatFactor TilingPattern {
             get {
                 return null;
             }
@@ -47,11 +47,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOneDirectionRepeatFactor TilingPattern_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOneDirectionRepeatFactor TilingPattern_new(System.Type type) {
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcFillAreaStyleTileShapeSelect> Tiles {
+        public override SetType<Melvedex.Express.schemas.IFC2X3.IfcFillAreaStyleTileShapeSelect> Tiles {
             get {
                 // This is null rather than an empty set, so callers must check it before
                 // iterating.
@@ -61,7 +61,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcFillAreaStyleTileShapeSelect> Tiles_new() {
+        public override SetType<Melvedex.Express.schemas.IFC2X3.IfcFillAreaStyleTileShapeSelect> Tiles_new() {
             // Nothing is built here. The write is refused and null comes back if NoWrite returns.
             IFC2X3_Impl.NoWrite();
             return null;
@@ -70,7 +70,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// TilingScale has no _new factory, unlike TilingPattern and Tiles; only this setter
         /// rejects writes to it.
         /// </summary>
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPositiveRatioMeasure TilingScale {
+        public override Melvedex.Express.schemas.IFC2X3.IfcPositiveRatioMeasure TilingScale {
             get {
                 return null;
             }

@@ -32,7 +32,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         public static IfcFilterType_Impl __create(object none) {
             return new IfcFilterType_Impl();
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcGloballyUniqueId GlobalId {
+        public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId {
             get {
                 // GlobalId is null as well, so a lookup by identifier cannot reach this entity.
                 return null;
@@ -41,7 +41,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory {
             get {
                 return null;
             }
@@ -53,11 +53,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// The type argument is never read. The write is refused and null is returned if NoWrite
         /// returns.
         /// </summary>
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Name {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name {
             get {
                 return null;
             }
@@ -65,7 +65,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcText Description {
+        public override Melvedex.Express.schemas.IFC2X3.IfcText Description {
             get {
                 return null;
             }
@@ -107,7 +107,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ApplicableOccurrence {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ApplicableOccurrence {
             get {
                 return null;
             }
@@ -115,7 +115,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets {
+        public override SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets {
             get {
                 return null;
             }
@@ -123,7 +123,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets_new() {
+        public override SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets_new() {
             // The write is refused before any set exists. The caller receives null, not an empty
             // set.
             IFC2X3_Impl.NoWrite();
@@ -137,7 +137,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps {
+        public override ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps {
             get {
                 return null;
             }
@@ -145,11 +145,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps_new() {
+        public override ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps_new() {
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Tag {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Tag {
             get {
                 return null;
             }
@@ -157,7 +157,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ElementType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ElementType {
             get {
                 return null;
             }
@@ -165,7 +165,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcFilterTypeEnum PredefinedType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcFilterTypeEnum PredefinedType {
             get {
                 // PredefinedType is null, not an enum member, so code that branches on it needs a
                 // null case.

@@ -30,7 +30,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         public static IfcFireSuppressionTerminalType_Impl __create(object none) {
             return new IfcFireSuppressionTerminalType_Impl();
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcGloballyUniqueId GlobalId {
+        public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId {
             get {
                 // The identifier is null. Anything that stores entities by GlobalId must tolerate
                 // a null value.
@@ -40,7 +40,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory {
             get {
                 return null;
             }
@@ -51,11 +51,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// <summary>
         /// The requested type is not used. The write is rejected and null is returned.
         /// </summary>
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Name {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name {
             get {
                 return null;
             }
@@ -63,7 +63,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcText Description {
+        public override Melvedex.Express.schemas.IFC2X3.IfcText Description {
             get {
                 return null;
             }
@@ -71,7 +71,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssigns> HasAssignments {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments {
             get {
                 return null;
             }
@@ -81,7 +81,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> IsDecomposedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy {
             get {
                 return null;
             }
@@ -89,7 +89,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> Decomposes {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes {
             get {
                 return null;
             }
@@ -97,7 +97,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssociates> HasAssociations {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations {
             get {
                 return null;
             }
@@ -105,7 +105,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ApplicableOccurrence {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ApplicableOccurrence {
             get {
                 return null;
             }
@@ -113,7 +113,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets {
+        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets {
             get {
                 // The property-set collection reads as null, not empty. Iteration must be guarded.
                 return null;
@@ -122,12 +122,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets_new() {
+        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets_new() {
             // No set is created. NoWrite runs first, then null is returned.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDefinesByType> ObjectTypeOf {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByType> ObjectTypeOf {
             get {
                 return null;
             }
@@ -135,7 +135,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps {
+        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps {
             get {
                 // RepresentationMaps is null, so indexing or counting it directly will fail.
                 return null;
@@ -144,12 +144,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps_new() {
+        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps_new() {
             // As with the other _new factories, no list is created and the write is refused.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Tag {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Tag {
             get {
                 return null;
             }
@@ -157,7 +157,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ElementType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ElementType {
             get {
                 return null;
             }
@@ -165,7 +165,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcFireSuppressionTerminalTypeEnum PredefinedType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcFireSuppressionTerminalTypeEnum PredefinedType {
             get {
                 // The enum-typed attribute is null as well. A switch over it needs a null branch.
                 return null;

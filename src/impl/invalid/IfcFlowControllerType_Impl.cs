@@ -29,7 +29,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         public static IfcFlowControllerType_Impl __create(object none) {
             return new IfcFlowControllerType_Impl();
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcGloballyUniqueId GlobalId {
+        public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId {
             // The identifier reads as null, so this type cannot be found by GlobalId.
             get {
                 return null;
@@ -38,7 +38,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory {
             get {
                 return null;
             }
@@ -49,11 +49,11 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         /// <summary>
         /// The type parameter is unused. The write is refused and null is returned.
         /// </summary>
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Name {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name {
             get {
                 return null;
             }
@@ -61,7 +61,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcText Description {
+        public override Melvedex.Express.schemas.IFC2X3.IfcText Description {
             get {
                 return null;
             }
@@ -69,7 +69,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssigns> HasAssignments {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments {
             get {
                 return null;
             }
@@ -79,7 +79,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> IsDecomposedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy {
             get {
                 return null;
             }
@@ -87,7 +87,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> Decomposes {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes {
             get {
                 return null;
             }
@@ -95,7 +95,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssociates> HasAssociations {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations {
             get {
                 return null;
             }
@@ -103,7 +103,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ApplicableOccurrence {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ApplicableOccurrence {
             get {
                 return null;
             }
@@ -111,7 +111,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets {
+        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets {
             // HasPropertySets is null rather than an empty set; guard it before enumerating.
             get {
                 return null;
@@ -120,12 +120,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcPropertySetDefinition> HasPropertySets_new() {
+        public override Melvedex.Express.runtime.basetypes.SetType<Melvedex.Express.schemas.IFC2X3.IfcPropertySetDefinition> HasPropertySets_new() {
             // No collection is built. NoWrite runs and then null is returned.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDefinesByType> ObjectTypeOf {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefinesByType> ObjectTypeOf {
             get {
                 return null;
             }
@@ -133,7 +133,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps {
+        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps {
             // The representation-map list is null, so code reading shared geometry from the type
             // gets nothing.
             get {
@@ -143,12 +143,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRepresentationMap> RepresentationMaps_new() {
+        public override Melvedex.Express.runtime.basetypes.ListType<Melvedex.Express.schemas.IFC2X3.IfcRepresentationMap> RepresentationMaps_new() {
             // This refuses the write without creating a list.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Tag {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Tag {
             get {
                 return null;
             }
@@ -156,7 +156,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ElementType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ElementType {
             // ElementType is null, so no type description is available from it.
             get {
                 return null;

@@ -31,7 +31,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         public static IfcFlowController_Impl __create(object none) {
             return new IfcFlowController_Impl();
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcGloballyUniqueId GlobalId {
+        public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId {
             get {
                 // GlobalId is null. Identifier-based maps cannot hold this entity under a real
                 // key.
@@ -41,7 +41,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory {
             get {
                 return null;
             }
@@ -50,13 +50,13 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
             // The type argument is never read. The write is rejected, and null reaches the caller
             // if NoWrite returns.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Name {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name {
             get {
                 return null;
             }
@@ -64,7 +64,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcText Description {
+        public override Melvedex.Express.schemas.IFC2X3.IfcText Description {
             get {
                 return null;
             }
@@ -72,7 +72,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssigns> HasAssignments {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments {
             get {
                 return null;
             }
@@ -80,7 +80,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> IsDecomposedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy {
             get {
                 return null;
             }
@@ -88,7 +88,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> Decomposes {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes {
             get {
                 return null;
             }
@@ -96,7 +96,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssociates> HasAssociations {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations {
             get {
                 return null;
             }
@@ -104,7 +104,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ObjectType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ObjectType {
             get {
                 // ObjectType is null too, so code that falls back to it for a type name gets
                 // nothing.
@@ -114,7 +114,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDefines> IsDefinedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefines> IsDefinedBy {
             get {
                 return null;
             }
@@ -124,7 +124,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcObjectPlacement ObjectPlacement {
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement {
             get {
                 // With no placement, any position or transform calculation for this element must
                 // handle null.
@@ -134,12 +134,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
             // No placement object is created. The caller receives null after the write is refused.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcProductRepresentation Representation {
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation {
             get {
                 // Representation is null, so no shape can be read from this element.
                 return null;
@@ -148,13 +148,13 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcProductRepresentation Representation_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation_new(System.Type type) {
             // Same rule as the other factories: refuse the write and return null instead of a new
             // representation.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssignsToProduct> ReferencedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssignsToProduct> ReferencedBy {
             get {
                 return null;
             }
@@ -162,7 +162,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcIdentifier Tag {
+        public override Melvedex.Express.schemas.IFC2X3.IfcIdentifier Tag {
             // Tag is an IfcIdentifier here, unlike the IfcLabel Tag on the type entities, but it
             // is null just the same.
             get {
@@ -172,7 +172,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelFillsElement> FillsVoids {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelFillsElement> FillsVoids {
             // From here on, each inverse relation collection reads as null, not empty. A traversal
             // over voids, connections, coverings, ports or spatial containment must check each
             // one.
@@ -183,7 +183,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsElements> ConnectedTo {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedTo {
             get {
                 return null;
             }
@@ -191,7 +191,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelCoversBldgElements> HasCoverings {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelCoversBldgElements> HasCoverings {
             get {
                 return null;
             }
@@ -199,7 +199,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelProjectsElement> HasProjections {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelProjectsElement> HasProjections {
             // Projections are null as well, so opening and projection checks on this element find
             // no collection.
             get {
@@ -209,7 +209,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsStructuralElement> HasStructuralMember {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsStructuralElement> HasStructuralMember {
             get {
                 return null;
             }
@@ -217,7 +217,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
             get {
                 return null;
             }
@@ -225,7 +225,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsPortToElement> HasPorts {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsPortToElement> HasPorts {
             // Ports are null, so connectivity walks through this controller reach no port.
             get {
                 return null;
@@ -234,7 +234,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelVoidsElement> HasOpenings {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelVoidsElement> HasOpenings {
             get {
                 return null;
             }
@@ -242,7 +242,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
             get {
                 return null;
             }
@@ -250,7 +250,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelSpaceBoundary> ProvidesBoundaries {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelSpaceBoundary> ProvidesBoundaries {
             get {
                 return null;
             }
@@ -258,7 +258,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsElements> ConnectedFrom {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedFrom {
             get {
                 return null;
             }
@@ -266,7 +266,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelContainedInSpatialStructure> ContainedInStructure {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelContainedInSpatialStructure> ContainedInStructure {
             // Containment is null, so spatial-structure lookups cannot place this element in any
             // storey or space.
             get {
@@ -276,7 +276,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelFlowControlElements> HasControlElements {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelFlowControlElements> HasControlElements {
             // HasControlElements is the last inverse here and follows the same rule: it reads null
             // and refuses writes.
             get {

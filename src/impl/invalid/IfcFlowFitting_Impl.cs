@@ -30,7 +30,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
         public static IfcFlowFitting_Impl __create(object none) {
             return new IfcFlowFitting_Impl();
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcGloballyUniqueId GlobalId {
+        public override Melvedex.Express.schemas.IFC2X3.IfcGloballyUniqueId GlobalId {
             get {
                 // GlobalId is null, so identifier-keyed indexes cannot file this entity under a
                 // real value.
@@ -40,7 +40,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory {
             get {
                 return null;
             }
@@ -49,13 +49,13 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcOwnerHistory OwnerHistory_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcOwnerHistory OwnerHistory_new(System.Type type) {
             // The type argument is not read. The write is rejected first and null comes back
             // afterwards.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel Name {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel Name {
             get {
                 return null;
             }
@@ -63,7 +63,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcText Description {
+        public override Melvedex.Express.schemas.IFC2X3.IfcText Description {
             get {
                 return null;
             }
@@ -71,7 +71,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssigns> HasAssignments {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssigns> HasAssignments {
             get {
                 return null;
             }
@@ -79,7 +79,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> IsDecomposedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> IsDecomposedBy {
             get {
                 return null;
             }
@@ -87,7 +87,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDecomposes> Decomposes {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDecomposes> Decomposes {
             get {
                 return null;
             }
@@ -95,7 +95,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssociates> HasAssociations {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssociates> HasAssociations {
             get {
                 return null;
             }
@@ -103,7 +103,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcLabel ObjectType {
+        public override Melvedex.Express.schemas.IFC2X3.IfcLabel ObjectType {
             get {
                 // ObjectType is null, so no free-text type name can be taken from it.
                 return null;
@@ -112,7 +112,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelDefines> IsDefinedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelDefines> IsDefinedBy {
             get {
                 return null;
             }
@@ -122,7 +122,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcObjectPlacement ObjectPlacement {
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement {
             get {
                 // There is no placement, so position or transform code must handle a null here.
                 return null;
@@ -131,12 +131,12 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcObjectPlacement ObjectPlacement_new(System.Type type) {
             // No placement object is created. The caller receives null once the write is refused.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcProductRepresentation Representation {
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation {
             get {
                 // Representation is null, so no geometry can be read from this fitting.
                 return null;
@@ -145,13 +145,13 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcProductRepresentation Representation_new(System.Type type) {
+        public override Melvedex.Express.schemas.IFC2X3.IfcProductRepresentation Representation_new(System.Type type) {
             // Like the other factories, it refuses the write and returns null instead of a new
             // representation.
             IFC2X3_Impl.NoWrite();
             return null;
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelAssignsToProduct> ReferencedBy {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelAssignsToProduct> ReferencedBy {
             get {
                 return null;
             }
@@ -159,7 +159,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcIdentifier Tag {
+        public override Melvedex.Express.schemas.IFC2X3.IfcIdentifier Tag {
             // Tag is typed IfcIdentifier on this element, not IfcLabel as on the type entities. It
             // is null either way.
             get {
@@ -169,7 +169,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelFillsElement> FillsVoids {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelFillsElement> FillsVoids {
             // Every inverse relation from here down reads as null, not as an empty collection.
             // Relationship walks over fills, connections, coverings and openings must test each
             // one.
@@ -180,7 +180,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsElements> ConnectedTo {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedTo {
             get {
                 return null;
             }
@@ -188,7 +188,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelCoversBldgElements> HasCoverings {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelCoversBldgElements> HasCoverings {
             get {
                 return null;
             }
@@ -196,7 +196,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelProjectsElement> HasProjections {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelProjectsElement> HasProjections {
             get {
                 return null;
             }
@@ -204,7 +204,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsStructuralElement> HasStructuralMember {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsStructuralElement> HasStructuralMember {
             get {
                 return null;
             }
@@ -212,7 +212,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelReferencedInSpatialStructure> ReferencedInStructures {
             get {
                 return null;
             }
@@ -220,7 +220,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsPortToElement> HasPorts {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsPortToElement> HasPorts {
             // HasPorts is null, so tracing a flow network through this fitting finds no ports.
             get {
                 return null;
@@ -229,7 +229,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelVoidsElement> HasOpenings {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelVoidsElement> HasOpenings {
             get {
                 return null;
             }
@@ -237,7 +237,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsWithRealizingElements> IsConnectionRealization {
             get {
                 return null;
             }
@@ -245,7 +245,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelSpaceBoundary> ProvidesBoundaries {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelSpaceBoundary> ProvidesBoundaries {
             get {
                 return null;
             }
@@ -253,7 +253,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelConnectsElements> ConnectedFrom {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelConnectsElements> ConnectedFrom {
             // ConnectedFrom and ConnectedTo are both null, so neither direction of element
             // connection is available.
             get {
@@ -263,7 +263,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelContainedInSpatialStructure> ContainedInStructure {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelContainedInSpatialStructure> ContainedInStructure {
             // Spatial containment is null, so this fitting cannot be located in any spatial
             // structure.
             get {
@@ -273,7 +273,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {
                 IFC2X3_Impl.NoWrite();
             }
         }
-        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.impl.invalid.IfcRelFlowControlElements> HasControlElements {
+        public override Melvedex.Express.runtime.basetypes.InverseType<Melvedex.Express.schemas.IFC2X3.IfcRelFlowControlElements> HasControlElements {
             // This inverse follows the same rule: it reads null and its protected setter refuses
             // writes.
             get {

@@ -1,7 +1,4 @@
 using System;
-using Melvedex.Express.runtime.baseimpl;
-using Melvedex.Express.runtime.implref;
-using Melvedex.Express.runtime.interf;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC2X3.impl;
 using Melvedex.Express.schemas.IFC2X3;

@@ -1,12 +1,7 @@
 using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.faces;
 using Melvedex.Express.schemas.IFC2X3.impl;
-using Melvedex.Express.schemas.IFC2X3.impl.aggregates;
-using Melvedex.Express.schemas.IFC2X3.impl.exceptions;
-using Melvedex.Express.schemas.IFC2X3.sds;
-using Melvedex.Express.schemas.IFC2X3.types;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid

@@ -1,5 +1,4 @@
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.interfaces;
 using System;
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {

@@ -2,12 +2,6 @@ using System;
 using System.CodeDom;
 
 using Melvedex.Express.runtime;
-using Melvedex.Express.utility;
-using Melvedex.Express.expimpl;
-using Melvedex.Express.runtime.binary;
-using Melvedex.Express.runtime.stepfile;
-using Melvedex.Express.runtime.xml;
-using Melvedex.Express.implgen;
 using Melvedex.Express.runtime.basetypes;
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid {// IfcRelConnectsPorts
 

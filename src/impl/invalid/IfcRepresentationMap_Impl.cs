@@ -1,8 +1,6 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.collection;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.metadata;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {

@@ -5,7 +5,6 @@ using Melvedex.Express.runtime;
 
 using Melvedex.Express.runtime.basetypes;
 
-using Melvedex.Express.assembly;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {

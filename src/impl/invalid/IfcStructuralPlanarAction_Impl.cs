@@ -1,11 +1,8 @@
 using System;
 
 using Melvedex.Express;
-using Melvedex.Express.cpp;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.impl;
-using Melvedex.Express.schemas.IFC2X3.value;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.meta;
 
 
 

@@ -2,13 +2,9 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {
     using System;
     using System.Linq;
-    using Melvedex.Express.runtime.stepfile;
     using Melvedex.Express.runtime.impl;
     using Melvedex.Express.runtime.impl.localedm;
-    using Melvedex.Express.runtime.impl.localedm.tables;
-    using Melvedex.Express.runtime.impl.localedm.map;
     using Melvedex.Express.runtime.basetypes;
-    using Melvedex.Express.runtime.basetypes.measure;
     using Melvedex.Express.schemas.IFC2X3;
     using Melvedex.Express.schemas.IFC2X3.impl;
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Melvedex.Express.runtime.expimpl;
 using Melvedex.Express.runtime.impl.localedm;
 using System.Runtime.CompilerServices;
 

@@ -1,10 +1,8 @@
 using Melvedex.Express;
 using Melvedex.Express.runtime.impl;
-using Melvedex.Express.runtime.util;
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.schemas.IFC2X3.impl.localedm;
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.runtime.impl.enumtypes;
 using System;
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.annotation;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl;
 

@@ -2,18 +2,10 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {
 	using Melvedex.Express.runtime.impl;
 	using Melvedex.Express.runtime.impl.localedm;
-	using Melvedex.Express.runtime.impl.workingmemory;
-	using Melvedex.Express.runtime.impl.io;
-	using Melvedex.Express.runtime.impl.exceptions;
 	using Melvedex.Express.runtime;
-	using Melvedex.Express.runtime.meta.impl;
 	using Melvedex.Express.runtime.basetypes;
-	using Melvedex.Express.runtime.metaenv;
 	using Melvedex.Express.schemas.IFC2X3;
 	using Melvedex.Express.schemas.IFC2X3.impl;
-	using Melvedex.Express.schemas.IFC2X3.meta.impl;
-	using Melvedex.Express.schemas.IFC2X3.metaenv;
-	using Melvedex.Express.schemas.EXPRESS;
 	
 	/// <summary>
 	/// Wraps one material-properties entity by its database id; every attribute is read or written

@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.localedm.collections;
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm{
   /// <summary>
   /// Lightweight handle over one entity in the local model database; it holds only the entity id,

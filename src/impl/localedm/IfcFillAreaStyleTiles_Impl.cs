@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.localedm.collections;
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm{
   /// <summary>
   /// Handle for a tiling fill style; it stores only the database id, and every attribute access

@@ -1,6 +1,5 @@
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.localedm.collections;
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm{
   /// <summary>
   /// Handle for a filter type entity; it carries only the database id, and the many inherited

@@ -1,16 +1,9 @@
 using System;
-using Melvedex.Express.runtime.impl.earlybinding;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC2X3;
 using Melvedex.Express.schemas.IFC2X3.impl;
-using Melvedex.Express.schemas.IFC2X3.impl.class_maps;
-using Melvedex.Express.schemas.IFC2X3.impl.set_maps;
-using Melvedex.Express.schemas.IFC2X3.impl.rule_checkers;
 using Melvedex.Express.schemas.IFC2X3.impl.localedm;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.idattr;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.runtime.salt;
 using Melvedex.Express.runtime.impl;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm

@@ -1,7 +1,6 @@
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm {
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.binding;
 
 /// <summary>
 /// Typed accessor for an inventory entity. It holds only the database id, and every attribute read

@@ -1,9 +1,7 @@
 using System;
 
-using Melvedex.Express.runtime.mapping;
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.tools.schemeditor;
  
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

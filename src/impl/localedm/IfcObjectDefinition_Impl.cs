@@ -6,7 +6,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 	using Melvedex.Express.runtime;
 	using Melvedex.Express.runtime.basetypes;
 	using Melvedex.Express.runtime.impl;
-	using Melvedex.Express.runtime.impl.data;
 	using Melvedex.Express.runtime.impl.localedm;
 
 	/// <summary>

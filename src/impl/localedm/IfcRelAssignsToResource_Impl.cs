@@ -1,10 +1,8 @@
 using System;
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.query;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.query;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

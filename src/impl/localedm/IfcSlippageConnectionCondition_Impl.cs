@@ -3,7 +3,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.localedm {
   using Melvedex.Express.runtime;
   using Melvedex.Express.runtime.basetypes;
   using Melvedex.Express.runtime.impl.localedm;
-  using Melvedex.Express.schemas.IFC2X3.types;
   using Melvedex.Express.schemas.IFC2X3.impl.localedm;
 
   /// <summary>

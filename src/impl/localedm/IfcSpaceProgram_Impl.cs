@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.basetypes.metaschema;
 using Melvedex.Express.runtime.basetypes;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm

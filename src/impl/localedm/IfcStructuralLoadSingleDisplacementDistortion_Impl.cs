@@ -1,7 +1,6 @@
 using System;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.basedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

@@ -2,7 +2,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.localedm {
     using System;
     using Melvedex.Express.runtime.basetypes;
     using Melvedex.Express.runtime.impl.localedm;
-    using Melvedex.Express.runtime.util;
     using Melvedex.Express.runtime.impl;
 
     /// <summary>

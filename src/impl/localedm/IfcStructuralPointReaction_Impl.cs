@@ -2,7 +2,6 @@ using System;
 
 using Melvedex.Express.runtime.impl.localedm;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.schemas.IFC2X3.impl.reladol;
 using Melvedex.Express.schemas.IFC2X3;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm {

@@ -2,10 +2,7 @@ using System;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
-using Melvedex.Express.runtime.impl.netfw;
-using Melvedex.Express.runtime.impl.utils;
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.util;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

@@ -1,15 +1,5 @@
 using Melvedex.Express.runtime.impl.localedm;
-using IfcGeometryResource;
-using IfcKernel;
-using IfcMeasureResource;
-using IfcProductExtension;
-using IfcRepresentationResource;
 using Melvedex.Express.runtime.basetypes;
-using IfcSharedBldgElements;
-using IfcSharedBldgServiceElements;
-using IfcSharedMgmtElements;
-using IfcTopologyResource;
-using IfcUtilityResource;
 using System;
 namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
 {

@@ -1,7 +1,6 @@
 using System;
 using System;
 
-using Melvedex.Express.runtime.query;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.localedm;
 

@@ -1,11 +1,9 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.impl.basetypes;
 using Melvedex.Express;
 using Melvedex.Express.runtime;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.impl.sdai;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {

@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.exceptions;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC2X3;
 using Melvedex.Express.runtime.impl.noedm;

@@ -1,8 +1,6 @@
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.implbase;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.schemas.IFC2X3;
-using Melvedex.Express.runtime.exceptions;
 
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm

@@ -1,5 +1,4 @@
 using System;
-using Melvedex.Express.modeldata.noedm;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
 

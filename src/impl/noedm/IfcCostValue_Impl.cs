@@ -1,12 +1,5 @@
-using Melvedex.Express.sdai.sdnoedm;
 
-using sd;
-using sc;
-using scl = sc;
-using ss = sc;
-using sso = sc;
 using sr = Melvedex.Express.runtime.basetypes;
-using sh = Melvedex.Express.runtime.helpers;
 using sm = Melvedex.Express.runtime.impl.noedm;
 using System;
 
@@ -27,7 +20,7 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 			return __data;
 		}
 		public Type __getSchemaType() {
-			return typeof(Melvedex.Express.schemas.IFC2X3.impl.noedm.IFC2X3);
+			return typeof(IFC2X3);
 		}
 		/// <summary>
 		/// The wrapper instance itself is the entity key; there is no separate identifier.

@@ -2,7 +2,6 @@ namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
    using System;
    using Melvedex.Express.runtime.basetypes;
-   using Melvedex.Express.runtime.exceptions;
    using Melvedex.Express.runtime.impl.noedm;
 
 

@@ -1,8 +1,6 @@
-using Melvedex.Express.schemas.IFC2X3.noedm;
 using System;
 
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.basetypes.impl;
 using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm

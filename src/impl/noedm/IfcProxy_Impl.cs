@@ -1,15 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.basetypes.error;
-using Melvedex.Express.runtime.basetypes.primitives;
-using Melvedex.Express.runtime.inter;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.model;
-using Melvedex.Express.runtime.impl.store;
-using Melvedex.Express.runtime.impl.util;
-using Melvedex.Express.runtime.text_output;
-using Melvedex.Express.runtime.util;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {

@@ -1,6 +1,5 @@
 using System;
 using Melvedex.Express.runtime;
-using Melvedex.Express.runtime.impl.edm;
 using Melvedex.Express.schemas.IFC2X3.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm

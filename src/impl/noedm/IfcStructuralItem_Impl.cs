@@ -1,10 +1,7 @@
 using System;
-using Melvedex.Express.runtime.integration;
 using Melvedex.Express.runtime.impl;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.runtime.impl.noedm.basetypes;
 using Melvedex.Express.runtime.basetypes;
-using Melvedex.Express.runtime.basefunctions;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {

@@ -1,10 +1,8 @@
 using System;
 using Melvedex.Express.runtime.basetypes;
 using Melvedex.Express.runtime.impl.noedm;
-using Melvedex.Express.schemas.IFC2X3.types;
 using Melvedex.Express.schemas.IFC2X3;
 using Melvedex.Express.schemas.IFC2X3.impl.noedm;
-using Melvedex.Express.runtime.helpers;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {

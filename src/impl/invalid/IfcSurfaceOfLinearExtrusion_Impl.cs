@@ -1,0 +1,160 @@
+using System;
+
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+	public class IfcSurfaceOfLinearExtrusion_Impl : IfcSurfaceOfLinearExtrusion
+	{
+
+		public Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+	
+		public override object getEntityKey()
+		{
+			return this;
+		}
+	
+		public override Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+
+		public IfcSurfaceOfLinearExtrusion_Impl()
+		{
+		}
+		public static IfcSurfaceOfLinearExtrusion_Impl __create(object none)
+		{
+			return new IfcSurfaceOfLinearExtrusion_Impl();
+		}
+
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcProfileDef SweptCurve
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+		public override IfcProfileDef SweptCurve_new(Type type)
+		{
+			IFC2X3_Impl.NoWrite();
+			return null;
+			}
+
+
+
+		public override IfcAxis2Placement3D Position
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+		public override IfcAxis2Placement3D Position_new(Type type)
+		{
+			IFC2X3_Impl.NoWrite();
+			return null;
+			}
+
+
+
+		public override IfcDimensionCount Dim
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcDirection ExtrudedDirection
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+		public override IfcDirection ExtrudedDirection_new(Type type)
+		{
+			IFC2X3_Impl.NoWrite();
+			return null;
+			}
+
+
+
+		public override IfcLengthMeasure Depth
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcVector ExtrusionAxis
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+
+		protected static Type __facadeType = typeof(IfcSurfaceOfLinearExtrusion);
+	}
+}

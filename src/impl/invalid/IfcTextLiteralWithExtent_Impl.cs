@@ -1,0 +1,141 @@
+using System;
+
+using Melvedex.Express.runtime.basetypes;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.invalid
+{
+	public class IfcTextLiteralWithExtent_Impl : IfcTextLiteralWithExtent
+	{
+
+		public Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+	
+		public override object getEntityKey()
+		{
+			return this;
+		}
+	
+		public override Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+
+		public IfcTextLiteralWithExtent_Impl()
+		{
+		}
+		public static IfcTextLiteralWithExtent_Impl __create(object none)
+		{
+			return new IfcTextLiteralWithExtent_Impl();
+		}
+
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get 
+			{ 
+				return null;
+			}
+			protected set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcPresentableText Literal
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcAxis2Placement Placement
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+		public override IfcAxis2Placement Placement_new(Type type)
+		{
+			IFC2X3_Impl.NoWrite();
+			return null;
+			}
+
+
+
+		public override IfcTextPath Path
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+		public override IfcPlanarExtent Extent
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+		public override IfcPlanarExtent Extent_new(Type type)
+		{
+			IFC2X3_Impl.NoWrite();
+			return null;
+			}
+
+
+
+		public override IfcBoxAlignment BoxAlignment
+		{
+			get 
+			{ 
+				return null;
+			}
+			set 
+			{
+				IFC2X3_Impl.NoWrite(); 
+			}
+		}
+
+
+
+		protected static Type __facadeType = typeof(IfcTextLiteralWithExtent);
+	}
+}

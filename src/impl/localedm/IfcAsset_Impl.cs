@@ -1,0 +1,340 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcAsset by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcAsset_Impl : IfcAsset, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcAsset_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcAsset_Impl __create(object id)
+		{
+			return new IfcAsset_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get
+			{
+				return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "GlobalId", typeof(IfcGloballyUniqueId));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "GlobalId", value, typeof(IfcGloballyUniqueId));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get
+			{
+				return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OwnerHistory", value, typeof(IfcOwnerHistory));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory), type);
+		}
+
+		public override IfcLabel Name
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Name", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Name", value, typeof(IfcLabel));
+			}
+		}
+
+		public override IfcText Description
+		{
+			get
+			{
+				return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Description", typeof(IfcText));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Description", value, typeof(IfcText));
+			}
+		}
+
+		public override InverseType<IfcRelAssigns> HasAssignments
+		{
+			get
+			{
+				return (InverseType<IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "HasAssignments", typeof(InverseType<IfcRelAssigns>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDecomposes> IsDecomposedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelDecomposes>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsDecomposedBy", typeof(InverseType<IfcRelDecomposes>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDecomposes> Decomposes
+		{
+			get
+			{
+				return (InverseType<IfcRelDecomposes>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Decomposes", typeof(InverseType<IfcRelDecomposes>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAssociates> HasAssociations
+		{
+			get
+			{
+				return (InverseType<IfcRelAssociates>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "HasAssociations", typeof(InverseType<IfcRelAssociates>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcLabel ObjectType
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "ObjectType", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "ObjectType", value, typeof(IfcLabel));
+			}
+		}
+
+		public override InverseType<IfcRelDefines> IsDefinedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelDefines>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsDefinedBy", typeof(InverseType<IfcRelDefines>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAssignsToGroup> IsGroupedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelAssignsToGroup>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsGroupedBy", typeof(InverseType<IfcRelAssignsToGroup>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcIdentifier AssetID
+		{
+			get
+			{
+				return (IfcIdentifier) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "AssetID", typeof(IfcIdentifier));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "AssetID", value, typeof(IfcIdentifier));
+			}
+		}
+
+		public override IfcCostValue OriginalValue
+		{
+			get
+			{
+				return (IfcCostValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OriginalValue", typeof(IfcCostValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OriginalValue", value, typeof(IfcCostValue));
+			}
+		}
+
+		public override IfcCostValue OriginalValue_new(System.Type type)
+		{
+			return (IfcCostValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OriginalValue", typeof(IfcCostValue), type);
+		}
+
+		public override IfcCostValue CurrentValue
+		{
+			get
+			{
+				return (IfcCostValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "CurrentValue", typeof(IfcCostValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "CurrentValue", value, typeof(IfcCostValue));
+			}
+		}
+
+		public override IfcCostValue CurrentValue_new(System.Type type)
+		{
+			return (IfcCostValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "CurrentValue", typeof(IfcCostValue), type);
+		}
+
+		public override IfcCostValue TotalReplacementCost
+		{
+			get
+			{
+				return (IfcCostValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "TotalReplacementCost", typeof(IfcCostValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "TotalReplacementCost", value, typeof(IfcCostValue));
+			}
+		}
+
+		public override IfcCostValue TotalReplacementCost_new(System.Type type)
+		{
+			return (IfcCostValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "TotalReplacementCost", typeof(IfcCostValue), type);
+		}
+
+		public override IfcActorSelect Owner
+		{
+			get
+			{
+				return (IfcActorSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Owner", typeof(IfcActorSelect));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Owner", value, typeof(IfcActorSelect));
+			}
+		}
+
+		public override IfcActorSelect Owner_new(System.Type type)
+		{
+			return (IfcActorSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "Owner", typeof(IfcActorSelect), type);
+		}
+
+		public override IfcActorSelect User
+		{
+			get
+			{
+				return (IfcActorSelect) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "User", typeof(IfcActorSelect));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "User", value, typeof(IfcActorSelect));
+			}
+		}
+
+		public override IfcActorSelect User_new(System.Type type)
+		{
+			return (IfcActorSelect) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "User", typeof(IfcActorSelect), type);
+		}
+
+		public override IfcPerson ResponsiblePerson
+		{
+			get
+			{
+				return (IfcPerson) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "ResponsiblePerson", typeof(IfcPerson));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "ResponsiblePerson", value, typeof(IfcPerson));
+			}
+		}
+
+		public override IfcPerson ResponsiblePerson_new(System.Type type)
+		{
+			return (IfcPerson) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "ResponsiblePerson", typeof(IfcPerson), type);
+		}
+
+		public override IfcCalendarDate IncorporationDate
+		{
+			get
+			{
+				return (IfcCalendarDate) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IncorporationDate", typeof(IfcCalendarDate));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "IncorporationDate", value, typeof(IfcCalendarDate));
+			}
+		}
+
+		public override IfcCalendarDate IncorporationDate_new(System.Type type)
+		{
+			return (IfcCalendarDate) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "IncorporationDate", typeof(IfcCalendarDate), type);
+		}
+
+		public override IfcCostValue DepreciatedValue
+		{
+			get
+			{
+				return (IfcCostValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "DepreciatedValue", typeof(IfcCostValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "DepreciatedValue", value, typeof(IfcCostValue));
+			}
+		}
+
+		public override IfcCostValue DepreciatedValue_new(System.Type type)
+		{
+			return (IfcCostValue) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "DepreciatedValue", typeof(IfcCostValue), type);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcAsset);
+	}
+}

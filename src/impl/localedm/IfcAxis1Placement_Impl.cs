@@ -1,0 +1,137 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcAxis1Placement by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcAxis1Placement_Impl : IfcAxis1Placement, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcAxis1Placement_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcAxis1Placement_Impl __create(object id)
+		{
+			return new IfcAxis1Placement_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcCartesianPoint Location
+		{
+			get
+			{
+				return (IfcCartesianPoint) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Location", typeof(IfcCartesianPoint));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Location", value, typeof(IfcCartesianPoint));
+			}
+		}
+
+		public override IfcCartesianPoint Location_new(System.Type type)
+		{
+			return (IfcCartesianPoint) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "Location", typeof(IfcCartesianPoint), type);
+		}
+
+		public override IfcDimensionCount Dim
+		{
+			get
+			{
+				return (IfcDimensionCount) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Dim", typeof(IfcDimensionCount));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcDirection Axis
+		{
+			get
+			{
+				return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Axis", typeof(IfcDirection));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Axis", value, typeof(IfcDirection));
+			}
+		}
+
+		public override IfcDirection Axis_new(System.Type type)
+		{
+			return (IfcDirection) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "Axis", typeof(IfcDirection), type);
+		}
+
+		public override IfcDirection Z
+		{
+			get
+			{
+				return (IfcDirection) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Z", typeof(IfcDirection));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		protected static System.Type __facadeType = typeof(IfcAxis1Placement);
+	}
+}

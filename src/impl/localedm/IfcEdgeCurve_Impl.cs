@@ -1,0 +1,142 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcEdgeCurve by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcEdgeCurve_Impl : IfcEdgeCurve, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcEdgeCurve_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcEdgeCurve_Impl __create(object id)
+		{
+			return new IfcEdgeCurve_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcVertex EdgeStart
+		{
+			get
+			{
+				return (IfcVertex) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "EdgeStart", typeof(IfcVertex));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "EdgeStart", value, typeof(IfcVertex));
+			}
+		}
+
+		public override IfcVertex EdgeStart_new(System.Type type)
+		{
+			return (IfcVertex) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "EdgeStart", typeof(IfcVertex), type);
+		}
+
+		public override IfcVertex EdgeEnd
+		{
+			get
+			{
+				return (IfcVertex) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "EdgeEnd", typeof(IfcVertex));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "EdgeEnd", value, typeof(IfcVertex));
+			}
+		}
+
+		public override IfcVertex EdgeEnd_new(System.Type type)
+		{
+			return (IfcVertex) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "EdgeEnd", typeof(IfcVertex), type);
+		}
+
+		public override IfcCurve EdgeGeometry
+		{
+			get
+			{
+				return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "EdgeGeometry", typeof(IfcCurve));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "EdgeGeometry", value, typeof(IfcCurve));
+			}
+		}
+
+		public override IfcCurve EdgeGeometry_new(System.Type type)
+		{
+			return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "EdgeGeometry", typeof(IfcCurve), type);
+		}
+
+		public override bool? SameSense
+		{
+			get
+			{
+				return (bool?) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SameSense", typeof(bool?));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SameSense", value, typeof(bool?));
+			}
+		}
+
+		protected static System.Type __facadeType = typeof(IfcEdgeCurve);
+	}
+}

@@ -1,0 +1,120 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcPlanarBox by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcPlanarBox_Impl : IfcPlanarBox, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcPlanarBox_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcPlanarBox_Impl __create(object id)
+		{
+			return new IfcPlanarBox_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcLengthMeasure SizeInX
+		{
+			get
+			{
+				return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SizeInX", typeof(IfcLengthMeasure));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SizeInX", value, typeof(IfcLengthMeasure));
+			}
+		}
+
+		public override IfcLengthMeasure SizeInY
+		{
+			get
+			{
+				return (IfcLengthMeasure) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SizeInY", typeof(IfcLengthMeasure));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SizeInY", value, typeof(IfcLengthMeasure));
+			}
+		}
+
+		public override IfcAxis2Placement Placement
+		{
+			get
+			{
+				return (IfcAxis2Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Placement", typeof(IfcAxis2Placement));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Placement", value, typeof(IfcAxis2Placement));
+			}
+		}
+
+		public override IfcAxis2Placement Placement_new(System.Type type)
+		{
+			return (IfcAxis2Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "Placement", typeof(IfcAxis2Placement), type);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcPlanarBox);
+	}
+}

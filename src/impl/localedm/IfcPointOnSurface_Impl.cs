@@ -1,0 +1,132 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcPointOnSurface by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcPointOnSurface_Impl : IfcPointOnSurface, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcPointOnSurface_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcPointOnSurface_Impl __create(object id)
+		{
+			return new IfcPointOnSurface_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcSurface BasisSurface
+		{
+			get
+			{
+				return (IfcSurface) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "BasisSurface", typeof(IfcSurface));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "BasisSurface", value, typeof(IfcSurface));
+			}
+		}
+
+		public override IfcSurface BasisSurface_new(System.Type type)
+		{
+			return (IfcSurface) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "BasisSurface", typeof(IfcSurface), type);
+		}
+
+		public override IfcParameterValue PointParameterU
+		{
+			get
+			{
+				return (IfcParameterValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "PointParameterU", typeof(IfcParameterValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "PointParameterU", value, typeof(IfcParameterValue));
+			}
+		}
+
+		public override IfcParameterValue PointParameterV
+		{
+			get
+			{
+				return (IfcParameterValue) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "PointParameterV", typeof(IfcParameterValue));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "PointParameterV", value, typeof(IfcParameterValue));
+			}
+		}
+
+		public override IfcDimensionCount Dim
+		{
+			get
+			{
+				return (IfcDimensionCount) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Dim", typeof(IfcDimensionCount));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		protected static System.Type __facadeType = typeof(IfcPointOnSurface);
+	}
+}

@@ -1,0 +1,154 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcRelAssignsToProjectOrder by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcRelAssignsToProjectOrder_Impl : IfcRelAssignsToProjectOrder, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcRelAssignsToProjectOrder_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcRelAssignsToProjectOrder_Impl __create(object id)
+		{
+			return new IfcRelAssignsToProjectOrder_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get
+			{
+				return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "GlobalId", typeof(IfcGloballyUniqueId));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "GlobalId", value, typeof(IfcGloballyUniqueId));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get
+			{
+				return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OwnerHistory", value, typeof(IfcOwnerHistory));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory), type);
+		}
+
+		public override IfcLabel Name
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Name", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Name", value, typeof(IfcLabel));
+			}
+		}
+
+		public override IfcText Description
+		{
+			get
+			{
+				return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Description", typeof(IfcText));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Description", value, typeof(IfcText));
+			}
+		}
+
+		public override SetType<IfcObjectDefinition> RelatedObjects
+		{
+			get
+			{
+				return (SetType<IfcObjectDefinition>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "RelatedObjects", typeof(SetType<IfcObjectDefinition>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "RelatedObjects", value, typeof(SetType<IfcObjectDefinition>));
+			}
+		}
+
+		public override SetType<IfcObjectDefinition> RelatedObjects_new()
+		{
+			return (SetType<IfcObjectDefinition>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "RelatedObjects", typeof(SetType<IfcObjectDefinition>), null);
+		}
+
+		public override IfcObjectTypeEnum RelatedObjectsType
+		{
+			get
+			{
+				return (IfcObjectTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "RelatedObjectsType", typeof(IfcObjectTypeEnum));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "RelatedObjectsType", value, typeof(IfcObjectTypeEnum));
+			}
+		}
+
+		public override IfcControl RelatingControl
+		{
+			get
+			{
+				return (IfcControl) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "RelatingControl", typeof(IfcControl));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "RelatingControl", value, typeof(IfcControl));
+			}
+		}
+
+		public override IfcControl RelatingControl_new(System.Type type)
+		{
+			return (IfcControl) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "RelatingControl", typeof(IfcControl), type);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcRelAssignsToProjectOrder);
+	}
+}

@@ -1,0 +1,142 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcRelFillsElement by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcRelFillsElement_Impl : IfcRelFillsElement, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcRelFillsElement_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcRelFillsElement_Impl __create(object id)
+		{
+			return new IfcRelFillsElement_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get
+			{
+				return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "GlobalId", typeof(IfcGloballyUniqueId));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "GlobalId", value, typeof(IfcGloballyUniqueId));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get
+			{
+				return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OwnerHistory", value, typeof(IfcOwnerHistory));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory), type);
+		}
+
+		public override IfcLabel Name
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Name", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Name", value, typeof(IfcLabel));
+			}
+		}
+
+		public override IfcText Description
+		{
+			get
+			{
+				return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Description", typeof(IfcText));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Description", value, typeof(IfcText));
+			}
+		}
+
+		public override IfcOpeningElement RelatingOpeningElement
+		{
+			get
+			{
+				return (IfcOpeningElement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "RelatingOpeningElement", typeof(IfcOpeningElement));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "RelatingOpeningElement", value, typeof(IfcOpeningElement));
+			}
+		}
+
+		public override IfcOpeningElement RelatingOpeningElement_new(System.Type type)
+		{
+			return (IfcOpeningElement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "RelatingOpeningElement", typeof(IfcOpeningElement), type);
+		}
+
+		public override IfcElement RelatedBuildingElement
+		{
+			get
+			{
+				return (IfcElement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "RelatedBuildingElement", typeof(IfcElement));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "RelatedBuildingElement", value, typeof(IfcElement));
+			}
+		}
+
+		public override IfcElement RelatedBuildingElement_new(System.Type type)
+		{
+			return (IfcElement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "RelatedBuildingElement", typeof(IfcElement), type);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcRelFillsElement);
+	}
+}

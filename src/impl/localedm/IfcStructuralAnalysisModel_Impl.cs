@@ -1,0 +1,267 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcStructuralAnalysisModel by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcStructuralAnalysisModel_Impl : IfcStructuralAnalysisModel, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcStructuralAnalysisModel_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcStructuralAnalysisModel_Impl __create(object id)
+		{
+			return new IfcStructuralAnalysisModel_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get
+			{
+				return (IfcGloballyUniqueId) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "GlobalId", typeof(IfcGloballyUniqueId));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "GlobalId", value, typeof(IfcGloballyUniqueId));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get
+			{
+				return (IfcOwnerHistory) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OwnerHistory", value, typeof(IfcOwnerHistory));
+			}
+		}
+
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OwnerHistory", typeof(IfcOwnerHistory), type);
+		}
+
+		public override IfcLabel Name
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Name", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Name", value, typeof(IfcLabel));
+			}
+		}
+
+		public override IfcText Description
+		{
+			get
+			{
+				return (IfcText) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Description", typeof(IfcText));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Description", value, typeof(IfcText));
+			}
+		}
+
+		public override InverseType<IfcRelAssigns> HasAssignments
+		{
+			get
+			{
+				return (InverseType<IfcRelAssigns>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "HasAssignments", typeof(InverseType<IfcRelAssigns>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDecomposes> IsDecomposedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelDecomposes>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsDecomposedBy", typeof(InverseType<IfcRelDecomposes>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelDecomposes> Decomposes
+		{
+			get
+			{
+				return (InverseType<IfcRelDecomposes>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Decomposes", typeof(InverseType<IfcRelDecomposes>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAssociates> HasAssociations
+		{
+			get
+			{
+				return (InverseType<IfcRelAssociates>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "HasAssociations", typeof(InverseType<IfcRelAssociates>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcLabel ObjectType
+		{
+			get
+			{
+				return (IfcLabel) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "ObjectType", typeof(IfcLabel));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "ObjectType", value, typeof(IfcLabel));
+			}
+		}
+
+		public override InverseType<IfcRelDefines> IsDefinedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelDefines>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsDefinedBy", typeof(InverseType<IfcRelDefines>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelAssignsToGroup> IsGroupedBy
+		{
+			get
+			{
+				return (InverseType<IfcRelAssignsToGroup>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "IsGroupedBy", typeof(InverseType<IfcRelAssignsToGroup>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcRelServicesBuildings> ServicesBuildings
+		{
+			get
+			{
+				return (InverseType<IfcRelServicesBuildings>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "ServicesBuildings", typeof(InverseType<IfcRelServicesBuildings>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcAnalysisModelTypeEnum PredefinedType
+		{
+			get
+			{
+				return (IfcAnalysisModelTypeEnum) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "PredefinedType", typeof(IfcAnalysisModelTypeEnum));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "PredefinedType", value, typeof(IfcAnalysisModelTypeEnum));
+			}
+		}
+
+		public override IfcAxis2Placement3D OrientationOf2DPlane
+		{
+			get
+			{
+				return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "OrientationOf2DPlane", typeof(IfcAxis2Placement3D));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "OrientationOf2DPlane", value, typeof(IfcAxis2Placement3D));
+			}
+		}
+
+		public override IfcAxis2Placement3D OrientationOf2DPlane_new(System.Type type)
+		{
+			return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "OrientationOf2DPlane", typeof(IfcAxis2Placement3D), type);
+		}
+
+		public override SetType<IfcStructuralLoadGroup> LoadedBy
+		{
+			get
+			{
+				return (SetType<IfcStructuralLoadGroup>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LoadedBy", typeof(SetType<IfcStructuralLoadGroup>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "LoadedBy", value, typeof(SetType<IfcStructuralLoadGroup>));
+			}
+		}
+
+		public override SetType<IfcStructuralLoadGroup> LoadedBy_new()
+		{
+			return (SetType<IfcStructuralLoadGroup>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "LoadedBy", typeof(SetType<IfcStructuralLoadGroup>), null);
+		}
+
+		public override SetType<IfcStructuralResultGroup> HasResults
+		{
+			get
+			{
+				return (SetType<IfcStructuralResultGroup>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "HasResults", typeof(SetType<IfcStructuralResultGroup>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "HasResults", value, typeof(SetType<IfcStructuralResultGroup>));
+			}
+		}
+
+		public override SetType<IfcStructuralResultGroup> HasResults_new()
+		{
+			return (SetType<IfcStructuralResultGroup>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "HasResults", typeof(SetType<IfcStructuralResultGroup>), null);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcStructuralAnalysisModel);
+	}
+}

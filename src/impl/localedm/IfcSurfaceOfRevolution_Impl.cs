@@ -1,0 +1,154 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcSurfaceOfRevolution by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcSurfaceOfRevolution_Impl : IfcSurfaceOfRevolution, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcSurfaceOfRevolution_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcSurfaceOfRevolution_Impl __create(object id)
+		{
+			return new IfcSurfaceOfRevolution_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcProfileDef SweptCurve
+		{
+			get
+			{
+				return (IfcProfileDef) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SweptCurve", typeof(IfcProfileDef));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SweptCurve", value, typeof(IfcProfileDef));
+			}
+		}
+
+		public override IfcProfileDef SweptCurve_new(System.Type type)
+		{
+			return (IfcProfileDef) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "SweptCurve", typeof(IfcProfileDef), type);
+		}
+
+		public override IfcAxis2Placement3D Position
+		{
+			get
+			{
+				return (IfcAxis2Placement3D) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Position", typeof(IfcAxis2Placement3D));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Position", value, typeof(IfcAxis2Placement3D));
+			}
+		}
+
+		public override IfcAxis2Placement3D Position_new(System.Type type)
+		{
+			return (IfcAxis2Placement3D) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "Position", typeof(IfcAxis2Placement3D), type);
+		}
+
+		public override IfcDimensionCount Dim
+		{
+			get
+			{
+				return (IfcDimensionCount) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Dim", typeof(IfcDimensionCount));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcAxis1Placement AxisPosition
+		{
+			get
+			{
+				return (IfcAxis1Placement) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "AxisPosition", typeof(IfcAxis1Placement));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "AxisPosition", value, typeof(IfcAxis1Placement));
+			}
+		}
+
+		public override IfcAxis1Placement AxisPosition_new(System.Type type)
+		{
+			return (IfcAxis1Placement) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "AxisPosition", typeof(IfcAxis1Placement), type);
+		}
+
+		public override IfcLine AxisLine
+		{
+			get
+			{
+				return (IfcLine) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "AxisLine", typeof(IfcLine));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		protected static System.Type __facadeType = typeof(IfcSurfaceOfRevolution);
+	}
+}

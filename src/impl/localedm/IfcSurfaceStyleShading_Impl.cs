@@ -1,0 +1,72 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcSurfaceStyleShading by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcSurfaceStyleShading_Impl : IfcSurfaceStyleShading, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcSurfaceStyleShading_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcSurfaceStyleShading_Impl __create(object id)
+		{
+			return new IfcSurfaceStyleShading_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override IfcColourRgb SurfaceColour
+		{
+			get
+			{
+				return (IfcColourRgb) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SurfaceColour", typeof(IfcColourRgb));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SurfaceColour", value, typeof(IfcColourRgb));
+			}
+		}
+
+		public override IfcColourRgb SurfaceColour_new(System.Type type)
+		{
+			return (IfcColourRgb) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "SurfaceColour", typeof(IfcColourRgb), type);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcSurfaceStyleShading);
+	}
+}

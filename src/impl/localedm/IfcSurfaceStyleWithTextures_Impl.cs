@@ -1,0 +1,72 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcSurfaceStyleWithTextures by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcSurfaceStyleWithTextures_Impl : IfcSurfaceStyleWithTextures, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcSurfaceStyleWithTextures_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcSurfaceStyleWithTextures_Impl __create(object id)
+		{
+			return new IfcSurfaceStyleWithTextures_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override ListType<IfcSurfaceTexture> Textures
+		{
+			get
+			{
+				return (ListType<IfcSurfaceTexture>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Textures", typeof(ListType<IfcSurfaceTexture>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Textures", value, typeof(ListType<IfcSurfaceTexture>));
+			}
+		}
+
+		public override ListType<IfcSurfaceTexture> Textures_new()
+		{
+			return (ListType<IfcSurfaceTexture>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "Textures", typeof(ListType<IfcSurfaceTexture>), null);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcSurfaceStyleWithTextures);
+	}
+}

@@ -1,0 +1,166 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcTrimmedCurve by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcTrimmedCurve_Impl : IfcTrimmedCurve, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcTrimmedCurve_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcTrimmedCurve_Impl __create(object id)
+		{
+			return new IfcTrimmedCurve_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get
+			{
+				return (InverseType<IfcPresentationLayerAssignment>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "LayerAssignments", typeof(InverseType<IfcPresentationLayerAssignment>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get
+			{
+				return (InverseType<IfcStyledItem>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "StyledByItem", typeof(InverseType<IfcStyledItem>));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcDimensionCount Dim
+		{
+			get
+			{
+				return (IfcDimensionCount) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Dim", typeof(IfcDimensionCount));
+			}
+			protected set
+			{
+				throw new NoWriteException("Not allowed to write into redeclared or derived field.");
+			}
+		}
+
+		public override IfcCurve BasisCurve
+		{
+			get
+			{
+				return (IfcCurve) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "BasisCurve", typeof(IfcCurve));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "BasisCurve", value, typeof(IfcCurve));
+			}
+		}
+
+		public override IfcCurve BasisCurve_new(System.Type type)
+		{
+			return (IfcCurve) ModelFactoryImpl.createAttrElement(__getSchemaType(), this, "BasisCurve", typeof(IfcCurve), type);
+		}
+
+		public override SetType<IfcTrimmingSelect> Trim1
+		{
+			get
+			{
+				return (SetType<IfcTrimmingSelect>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Trim1", typeof(SetType<IfcTrimmingSelect>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Trim1", value, typeof(SetType<IfcTrimmingSelect>));
+			}
+		}
+
+		public override SetType<IfcTrimmingSelect> Trim1_new()
+		{
+			return (SetType<IfcTrimmingSelect>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "Trim1", typeof(SetType<IfcTrimmingSelect>), null);
+		}
+
+		public override SetType<IfcTrimmingSelect> Trim2
+		{
+			get
+			{
+				return (SetType<IfcTrimmingSelect>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Trim2", typeof(SetType<IfcTrimmingSelect>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Trim2", value, typeof(SetType<IfcTrimmingSelect>));
+			}
+		}
+
+		public override SetType<IfcTrimmingSelect> Trim2_new()
+		{
+			return (SetType<IfcTrimmingSelect>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "Trim2", typeof(SetType<IfcTrimmingSelect>), null);
+		}
+
+		public override bool? SenseAgreement
+		{
+			get
+			{
+				return (bool?) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "SenseAgreement", typeof(bool?));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "SenseAgreement", value, typeof(bool?));
+			}
+		}
+
+		public override IfcTrimmingPreference MasterRepresentation
+		{
+			get
+			{
+				return (IfcTrimmingPreference) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "MasterRepresentation", typeof(IfcTrimmingPreference));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "MasterRepresentation", value, typeof(IfcTrimmingPreference));
+			}
+		}
+
+		protected static System.Type __facadeType = typeof(IfcTrimmedCurve);
+	}
+}

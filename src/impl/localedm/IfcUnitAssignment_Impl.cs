@@ -1,0 +1,72 @@
+using Melvedex.Express.runtime.basetypes;
+using Melvedex.Express.runtime.impl.localedm;
+
+namespace Melvedex.Express.schemas.IFC2X3.impl.localedm
+{
+	/// <summary>
+	/// Wraps one stored IfcUnitAssignment by its database id; every attribute is read and written by name.
+	/// </summary>
+	public class IfcUnitAssignment_Impl : IfcUnitAssignment, LocalEDMObject
+	{
+		protected long __id;
+
+		public long __getId()
+		{
+			return __id;
+		}
+
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+
+		public override object getEntityKey()
+		{
+			return __id;
+		}
+
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+
+		public IfcUnitAssignment_Impl(long id)
+		{
+			__id = id;
+		}
+
+		public static IfcUnitAssignment_Impl __create(object id)
+		{
+			return new IfcUnitAssignment_Impl((long)id);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return obj != null && obj is EntityType && obj is LocalEDMObject && __id == ((LocalEDMObject)obj).__getId();
+		}
+
+		public override int GetHashCode()
+		{
+			return (int)(__id & 4294967295L) ^ (int)((__id >> 32) & 4294967295L);
+		}
+
+		public override SetType<IfcUnit> Units
+		{
+			get
+			{
+				return (SetType<IfcUnit>) ModelFactoryImpl.getAttrValue(__getSchemaType(), this, "Units", typeof(SetType<IfcUnit>));
+			}
+			set
+			{
+				ModelFactoryImpl.setAttrValue(__getSchemaType(), this, "Units", value, typeof(SetType<IfcUnit>));
+			}
+		}
+
+		public override SetType<IfcUnit> Units_new()
+		{
+			return (SetType<IfcUnit>) ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, "Units", typeof(SetType<IfcUnit>), null);
+		}
+
+		protected static System.Type __facadeType = typeof(IfcUnitAssignment);
+	}
+}
