@@ -4,61 +4,61 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcColourRgb; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcColourRgb_Impl : IfcColourRgb, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcColourRgb_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcColourRgb_Impl __create(object model)
-        {
-            return new IfcColourRgb_Impl(model);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
-        }
-        public override IfcNormalisedRatioMeasure Red
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public override IfcNormalisedRatioMeasure Green
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public override IfcNormalisedRatioMeasure Blue
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcColourRgb);
-        private static string[] __attributeNames = new string[] {"Name", "Red", "Green", "Blue"};
-    }
+	/// <summary>In-memory implementation of IfcColourRgb; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcColourRgb_Impl : IfcColourRgb, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcColourRgb_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcColourRgb_Impl __create(object model)
+		{
+			return new IfcColourRgb_Impl(model);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
+		}
+		public override IfcNormalisedRatioMeasure Red
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public override IfcNormalisedRatioMeasure Green
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public override IfcNormalisedRatioMeasure Blue
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcColourRgb);
+		private static string[] __attributeNames = new string[] {"Name", "Red", "Green", "Blue"};
+	}
 }

@@ -4,65 +4,65 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcCompositeProfileDef; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcCompositeProfileDef_Impl : IfcCompositeProfileDef, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcCompositeProfileDef_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcCompositeProfileDef_Impl __create(object model)
-        {
-            return new IfcCompositeProfileDef_Impl(model);
-        }
-        public override IfcProfileTypeEnum ProfileType
-        {
-            get { return (IfcProfileTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); }
-        }
-        public override IfcLabel ProfileName
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); }
-        }
-        public override SetType<IfcProfileDef> Profiles
-        {
-            get { return (SetType<IfcProfileDef>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcProfileDef>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcProfileDef>), false); }
-        }
-        public override SetType<IfcProfileDef> Profiles_new()
-        {
-            return (SetType<IfcProfileDef>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcProfileDef>), null);
-        }
-        public override IfcLabel Label
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcLabel), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcCompositeProfileDef);
-        private static string[] __attributeNames = new string[] {"ProfileType", "ProfileName", "Profiles", "Label"};
-    }
+	/// <summary>In-memory implementation of IfcCompositeProfileDef; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcCompositeProfileDef_Impl : IfcCompositeProfileDef, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcCompositeProfileDef_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcCompositeProfileDef_Impl __create(object model)
+		{
+			return new IfcCompositeProfileDef_Impl(model);
+		}
+		public override IfcProfileTypeEnum ProfileType
+		{
+			get { return (IfcProfileTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); }
+		}
+		public override IfcLabel ProfileName
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); }
+		}
+		public override SetType<IfcProfileDef> Profiles
+		{
+			get { return (SetType<IfcProfileDef>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcProfileDef>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcProfileDef>), false); }
+		}
+		public override SetType<IfcProfileDef> Profiles_new()
+		{
+			return (SetType<IfcProfileDef>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcProfileDef>), null);
+		}
+		public override IfcLabel Label
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcLabel), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcCompositeProfileDef);
+		private static string[] __attributeNames = new string[] {"ProfileType", "ProfileName", "Profiles", "Label"};
+	}
 }

@@ -4,60 +4,60 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcCurveStyleFontAndScaling; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcCurveStyleFontAndScaling_Impl : IfcCurveStyleFontAndScaling, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcCurveStyleFontAndScaling_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcCurveStyleFontAndScaling_Impl __create(object model)
-        {
-            return new IfcCurveStyleFontAndScaling_Impl(model);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
-        }
-        public override IfcCurveStyleFontSelect CurveFont
-        {
-            get { return (IfcCurveStyleFontSelect)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCurveStyleFontSelect)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCurveStyleFontSelect), false); }
-        }
-        public override IfcCurveStyleFontSelect CurveFont_new(System.Type type)
-        {
-            return (IfcCurveStyleFontSelect)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCurveStyleFontSelect), type);
-        }
-        public override IfcPositiveRatioMeasure CurveFontScaling
-        {
-            get { return (IfcPositiveRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcPositiveRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcPositiveRatioMeasure), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcCurveStyleFontAndScaling);
-        private static string[] __attributeNames = new string[] {"Name", "CurveFont", "CurveFontScaling"};
-    }
+	/// <summary>In-memory implementation of IfcCurveStyleFontAndScaling; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcCurveStyleFontAndScaling_Impl : IfcCurveStyleFontAndScaling, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcCurveStyleFontAndScaling_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcCurveStyleFontAndScaling_Impl __create(object model)
+		{
+			return new IfcCurveStyleFontAndScaling_Impl(model);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
+		}
+		public override IfcCurveStyleFontSelect CurveFont
+		{
+			get { return (IfcCurveStyleFontSelect)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcCurveStyleFontSelect)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcCurveStyleFontSelect), false); }
+		}
+		public override IfcCurveStyleFontSelect CurveFont_new(System.Type type)
+		{
+			return (IfcCurveStyleFontSelect)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcCurveStyleFontSelect), type);
+		}
+		public override IfcPositiveRatioMeasure CurveFontScaling
+		{
+			get { return (IfcPositiveRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcPositiveRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcPositiveRatioMeasure), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcCurveStyleFontAndScaling);
+		private static string[] __attributeNames = new string[] {"Name", "CurveFont", "CurveFontScaling"};
+	}
 }

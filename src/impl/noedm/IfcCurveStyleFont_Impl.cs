@@ -4,55 +4,55 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcCurveStyleFont; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcCurveStyleFont_Impl : IfcCurveStyleFont, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcCurveStyleFont_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcCurveStyleFont_Impl __create(object model)
-        {
-            return new IfcCurveStyleFont_Impl(model);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
-        }
-        public override ListType<IfcCurveStyleFontPattern> PatternList
-        {
-            get { return (ListType<IfcCurveStyleFontPattern>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(ListType<IfcCurveStyleFontPattern>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(ListType<IfcCurveStyleFontPattern>), false); }
-        }
-        public override ListType<IfcCurveStyleFontPattern> PatternList_new()
-        {
-            return (ListType<IfcCurveStyleFontPattern>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(ListType<IfcCurveStyleFontPattern>), null);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcCurveStyleFont);
-        private static string[] __attributeNames = new string[] {"Name", "PatternList"};
-    }
+	/// <summary>In-memory implementation of IfcCurveStyleFont; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcCurveStyleFont_Impl : IfcCurveStyleFont, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcCurveStyleFont_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcCurveStyleFont_Impl __create(object model)
+		{
+			return new IfcCurveStyleFont_Impl(model);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
+		}
+		public override ListType<IfcCurveStyleFontPattern> PatternList
+		{
+			get { return (ListType<IfcCurveStyleFontPattern>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(ListType<IfcCurveStyleFontPattern>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(ListType<IfcCurveStyleFontPattern>), false); }
+		}
+		public override ListType<IfcCurveStyleFontPattern> PatternList_new()
+		{
+			return (ListType<IfcCurveStyleFontPattern>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(ListType<IfcCurveStyleFontPattern>), null);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcCurveStyleFont);
+		private static string[] __attributeNames = new string[] {"Name", "PatternList"};
+	}
 }

@@ -4,61 +4,61 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcDocumentReference; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcDocumentReference_Impl : IfcDocumentReference, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcDocumentReference_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcDocumentReference_Impl __create(object model)
-        {
-            return new IfcDocumentReference_Impl(model);
-        }
-        public override IfcLabel Location
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
-        }
-        public override IfcIdentifier ItemReference
-        {
-            get { return (IfcIdentifier)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcIdentifier)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcIdentifier), false); }
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override InverseType<IfcDocumentInformation> ReferenceToDocument
-        {
-            get { return (InverseType<IfcDocumentInformation>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(InverseType<IfcDocumentInformation>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcDocumentReference);
-        private static string[] __attributeNames = new string[] {"Location", "ItemReference", "Name", "ReferenceToDocument"};
-    }
+	/// <summary>In-memory implementation of IfcDocumentReference; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcDocumentReference_Impl : IfcDocumentReference, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcDocumentReference_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcDocumentReference_Impl __create(object model)
+		{
+			return new IfcDocumentReference_Impl(model);
+		}
+		public override IfcLabel Location
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
+		}
+		public override IfcIdentifier ItemReference
+		{
+			get { return (IfcIdentifier)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcIdentifier)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcIdentifier), false); }
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override InverseType<IfcDocumentInformation> ReferenceToDocument
+		{
+			get { return (InverseType<IfcDocumentInformation>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(InverseType<IfcDocumentInformation>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcDocumentReference);
+		private static string[] __attributeNames = new string[] {"Location", "ItemReference", "Name", "ReferenceToDocument"};
+	}
 }

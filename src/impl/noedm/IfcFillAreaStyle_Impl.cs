@@ -4,55 +4,55 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcFillAreaStyle; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcFillAreaStyle_Impl : IfcFillAreaStyle, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcFillAreaStyle_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcFillAreaStyle_Impl __create(object model)
-        {
-            return new IfcFillAreaStyle_Impl(model);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
-        }
-        public override SetType<IfcFillStyleSelect> FillStyles
-        {
-            get { return (SetType<IfcFillStyleSelect>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(SetType<IfcFillStyleSelect>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(SetType<IfcFillStyleSelect>), false); }
-        }
-        public override SetType<IfcFillStyleSelect> FillStyles_new()
-        {
-            return (SetType<IfcFillStyleSelect>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(SetType<IfcFillStyleSelect>), null);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcFillAreaStyle);
-        private static string[] __attributeNames = new string[] {"Name", "FillStyles"};
-    }
+	/// <summary>In-memory implementation of IfcFillAreaStyle; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcFillAreaStyle_Impl : IfcFillAreaStyle, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcFillAreaStyle_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcFillAreaStyle_Impl __create(object model)
+		{
+			return new IfcFillAreaStyle_Impl(model);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcLabel), false); }
+		}
+		public override SetType<IfcFillStyleSelect> FillStyles
+		{
+			get { return (SetType<IfcFillStyleSelect>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(SetType<IfcFillStyleSelect>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(SetType<IfcFillStyleSelect>), false); }
+		}
+		public override SetType<IfcFillStyleSelect> FillStyles_new()
+		{
+			return (SetType<IfcFillStyleSelect>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 2, typeof(SetType<IfcFillStyleSelect>), null);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcFillAreaStyle);
+		private static string[] __attributeNames = new string[] {"Name", "FillStyles"};
+	}
 }

@@ -4,70 +4,70 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcFuelProperties; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcFuelProperties_Impl : IfcFuelProperties, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcFuelProperties_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcFuelProperties_Impl __create(object model)
-        {
-            return new IfcFuelProperties_Impl(model);
-        }
-        public override IfcMaterial Material
-        {
-            get { return (IfcMaterial)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcMaterial)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcMaterial), false); }
-        }
-        public override IfcMaterial Material_new(System.Type type)
-        {
-            return (IfcMaterial)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcMaterial), type);
-        }
-        public override IfcThermodynamicTemperatureMeasure CombustionTemperature
-        {
-            get { return (IfcThermodynamicTemperatureMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcThermodynamicTemperatureMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcThermodynamicTemperatureMeasure), false); }
-        }
-        public override IfcPositiveRatioMeasure CarbonContent
-        {
-            get { return (IfcPositiveRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcPositiveRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcPositiveRatioMeasure), false); }
-        }
-        public override IfcHeatingValueMeasure LowerHeatingValue
-        {
-            get { return (IfcHeatingValueMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcHeatingValueMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcHeatingValueMeasure), false); }
-        }
-        public override IfcHeatingValueMeasure HigherHeatingValue
-        {
-            get { return (IfcHeatingValueMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcHeatingValueMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcHeatingValueMeasure), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcFuelProperties);
-        private static string[] __attributeNames = new string[] {"Material", "CombustionTemperature", "CarbonContent", "LowerHeatingValue", "HigherHeatingValue"};
-    }
+	/// <summary>In-memory implementation of IfcFuelProperties; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcFuelProperties_Impl : IfcFuelProperties, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcFuelProperties_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcFuelProperties_Impl __create(object model)
+		{
+			return new IfcFuelProperties_Impl(model);
+		}
+		public override IfcMaterial Material
+		{
+			get { return (IfcMaterial)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcMaterial)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcMaterial), false); }
+		}
+		public override IfcMaterial Material_new(System.Type type)
+		{
+			return (IfcMaterial)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 1, typeof(IfcMaterial), type);
+		}
+		public override IfcThermodynamicTemperatureMeasure CombustionTemperature
+		{
+			get { return (IfcThermodynamicTemperatureMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcThermodynamicTemperatureMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcThermodynamicTemperatureMeasure), false); }
+		}
+		public override IfcPositiveRatioMeasure CarbonContent
+		{
+			get { return (IfcPositiveRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcPositiveRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcPositiveRatioMeasure), false); }
+		}
+		public override IfcHeatingValueMeasure LowerHeatingValue
+		{
+			get { return (IfcHeatingValueMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcHeatingValueMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcHeatingValueMeasure), false); }
+		}
+		public override IfcHeatingValueMeasure HigherHeatingValue
+		{
+			get { return (IfcHeatingValueMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcHeatingValueMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcHeatingValueMeasure), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcFuelProperties);
+		private static string[] __attributeNames = new string[] {"Material", "CombustionTemperature", "CarbonContent", "LowerHeatingValue", "HigherHeatingValue"};
+	}
 }

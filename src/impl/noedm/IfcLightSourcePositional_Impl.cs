@@ -4,104 +4,104 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcLightSourcePositional; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcLightSourcePositional_Impl : IfcLightSourcePositional, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcLightSourcePositional_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcLightSourcePositional_Impl __create(object model)
-        {
-            return new IfcLightSourcePositional_Impl(model);
-        }
-        public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
-        {
-            get { return (InverseType<IfcPresentationLayerAssignment>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcPresentationLayerAssignment>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcStyledItem> StyledByItem
-        {
-            get { return (InverseType<IfcStyledItem>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcStyledItem>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override IfcColourRgb LightColour
-        {
-            get { return (IfcColourRgb)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcColourRgb)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcColourRgb), false); }
-        }
-        public override IfcColourRgb LightColour_new(System.Type type)
-        {
-            return (IfcColourRgb)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcColourRgb), type);
-        }
-        public override IfcNormalisedRatioMeasure AmbientIntensity
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public override IfcNormalisedRatioMeasure Intensity
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public override IfcCartesianPoint Position
-        {
-            get { return (IfcCartesianPoint)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcCartesianPoint)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcCartesianPoint), false); }
-        }
-        public override IfcCartesianPoint Position_new(System.Type type)
-        {
-            return (IfcCartesianPoint)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 7, typeof(IfcCartesianPoint), type);
-        }
-        public override IfcPositiveLengthMeasure Radius
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcReal ConstantAttenuation
-        {
-            get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcReal)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcReal), false); }
-        }
-        public override IfcReal DistanceAttenuation
-        {
-            get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcReal)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcReal), false); }
-        }
-        public override IfcReal QuadricAttenuation
-        {
-            get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcReal)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcReal), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcLightSourcePositional);
-        private static string[] __attributeNames = new string[] {"LayerAssignments", "StyledByItem", "Name", "LightColour", "AmbientIntensity", "Intensity", "Position", "Radius", "ConstantAttenuation", "DistanceAttenuation", "QuadricAttenuation"};
-    }
+	/// <summary>In-memory implementation of IfcLightSourcePositional; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcLightSourcePositional_Impl : IfcLightSourcePositional, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcLightSourcePositional_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcLightSourcePositional_Impl __create(object model)
+		{
+			return new IfcLightSourcePositional_Impl(model);
+		}
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get { return (InverseType<IfcPresentationLayerAssignment>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcPresentationLayerAssignment>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get { return (InverseType<IfcStyledItem>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcStyledItem>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override IfcColourRgb LightColour
+		{
+			get { return (IfcColourRgb)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcColourRgb)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcColourRgb), false); }
+		}
+		public override IfcColourRgb LightColour_new(System.Type type)
+		{
+			return (IfcColourRgb)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 4, typeof(IfcColourRgb), type);
+		}
+		public override IfcNormalisedRatioMeasure AmbientIntensity
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public override IfcNormalisedRatioMeasure Intensity
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public override IfcCartesianPoint Position
+		{
+			get { return (IfcCartesianPoint)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcCartesianPoint)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcCartesianPoint), false); }
+		}
+		public override IfcCartesianPoint Position_new(System.Type type)
+		{
+			return (IfcCartesianPoint)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 7, typeof(IfcCartesianPoint), type);
+		}
+		public override IfcPositiveLengthMeasure Radius
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcReal ConstantAttenuation
+		{
+			get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcReal)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcReal), false); }
+		}
+		public override IfcReal DistanceAttenuation
+		{
+			get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcReal)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcReal), false); }
+		}
+		public override IfcReal QuadricAttenuation
+		{
+			get { return (IfcReal)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcReal)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcReal), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcLightSourcePositional);
+		private static string[] __attributeNames = new string[] {"LayerAssignments", "StyledByItem", "Name", "LightColour", "AmbientIntensity", "Intensity", "Position", "Radius", "ConstantAttenuation", "DistanceAttenuation", "QuadricAttenuation"};
+	}
 }

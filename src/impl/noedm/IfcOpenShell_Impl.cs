@@ -4,60 +4,60 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcOpenShell; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcOpenShell_Impl : IfcOpenShell, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcOpenShell_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcOpenShell_Impl __create(object model)
-        {
-            return new IfcOpenShell_Impl(model);
-        }
-        public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
-        {
-            get { return (InverseType<IfcPresentationLayerAssignment>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcPresentationLayerAssignment>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcStyledItem> StyledByItem
-        {
-            get { return (InverseType<IfcStyledItem>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcStyledItem>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override SetType<IfcFace> CfsFaces
-        {
-            get { return (SetType<IfcFace>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcFace>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcFace>), false); }
-        }
-        public override SetType<IfcFace> CfsFaces_new()
-        {
-            return (SetType<IfcFace>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcFace>), null);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcOpenShell);
-        private static string[] __attributeNames = new string[] {"LayerAssignments", "StyledByItem", "CfsFaces"};
-    }
+	/// <summary>In-memory implementation of IfcOpenShell; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcOpenShell_Impl : IfcOpenShell, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcOpenShell_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcOpenShell_Impl __create(object model)
+		{
+			return new IfcOpenShell_Impl(model);
+		}
+		public override InverseType<IfcPresentationLayerAssignment> LayerAssignments
+		{
+			get { return (InverseType<IfcPresentationLayerAssignment>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(InverseType<IfcPresentationLayerAssignment>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcStyledItem> StyledByItem
+		{
+			get { return (InverseType<IfcStyledItem>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(InverseType<IfcStyledItem>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override SetType<IfcFace> CfsFaces
+		{
+			get { return (SetType<IfcFace>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(SetType<IfcFace>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(SetType<IfcFace>), false); }
+		}
+		public override SetType<IfcFace> CfsFaces_new()
+		{
+			return (SetType<IfcFace>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 3, typeof(SetType<IfcFace>), null);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcOpenShell);
+		private static string[] __attributeNames = new string[] {"LayerAssignments", "StyledByItem", "CfsFaces"};
+	}
 }

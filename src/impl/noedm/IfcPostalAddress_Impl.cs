@@ -4,105 +4,105 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcPostalAddress; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcPostalAddress_Impl : IfcPostalAddress, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcPostalAddress_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcPostalAddress_Impl __create(object model)
-        {
-            return new IfcPostalAddress_Impl(model);
-        }
-        public override IfcAddressTypeEnum Purpose
-        {
-            get { return (IfcAddressTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcAddressTypeEnum)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcAddressTypeEnum), false); }
-        }
-        public override IfcText Description
-        {
-            get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); }
-        }
-        public override IfcLabel UserDefinedPurpose
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override InverseType<IfcPerson> OfPerson
-        {
-            get { return (InverseType<IfcPerson>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(InverseType<IfcPerson>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcOrganization> OfOrganization
-        {
-            get { return (InverseType<IfcOrganization>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcOrganization>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override IfcLabel InternalLocation
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcLabel), false); }
-        }
-        public override ListType<IfcLabel> AddressLines
-        {
-            get { return (ListType<IfcLabel>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(ListType<IfcLabel>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(ListType<IfcLabel>), false); }
-        }
-        public override ListType<IfcLabel> AddressLines_new()
-        {
-            return (ListType<IfcLabel>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 7, typeof(ListType<IfcLabel>), null);
-        }
-        public override IfcLabel PostalBox
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcLabel), false); }
-        }
-        public override IfcLabel Town
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcLabel), false); }
-        }
-        public override IfcLabel Region
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcLabel), false); }
-        }
-        public override IfcLabel PostalCode
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcLabel), false); }
-        }
-        public override IfcLabel Country
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcLabel), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcPostalAddress);
-        private static string[] __attributeNames = new string[] {"Purpose", "Description", "UserDefinedPurpose", "OfPerson", "OfOrganization", "InternalLocation", "AddressLines", "PostalBox", "Town", "Region", "PostalCode", "Country"};
-    }
+	/// <summary>In-memory implementation of IfcPostalAddress; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcPostalAddress_Impl : IfcPostalAddress, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcPostalAddress_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcPostalAddress_Impl __create(object model)
+		{
+			return new IfcPostalAddress_Impl(model);
+		}
+		public override IfcAddressTypeEnum Purpose
+		{
+			get { return (IfcAddressTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcAddressTypeEnum)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcAddressTypeEnum), false); }
+		}
+		public override IfcText Description
+		{
+			get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcText)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcText), false); }
+		}
+		public override IfcLabel UserDefinedPurpose
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override InverseType<IfcPerson> OfPerson
+		{
+			get { return (InverseType<IfcPerson>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(InverseType<IfcPerson>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcOrganization> OfOrganization
+		{
+			get { return (InverseType<IfcOrganization>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcOrganization>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override IfcLabel InternalLocation
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcLabel), false); }
+		}
+		public override ListType<IfcLabel> AddressLines
+		{
+			get { return (ListType<IfcLabel>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(ListType<IfcLabel>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(ListType<IfcLabel>), false); }
+		}
+		public override ListType<IfcLabel> AddressLines_new()
+		{
+			return (ListType<IfcLabel>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 7, typeof(ListType<IfcLabel>), null);
+		}
+		public override IfcLabel PostalBox
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcLabel), false); }
+		}
+		public override IfcLabel Town
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcLabel), false); }
+		}
+		public override IfcLabel Region
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcLabel), false); }
+		}
+		public override IfcLabel PostalCode
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcLabel), false); }
+		}
+		public override IfcLabel Country
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcLabel), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcPostalAddress);
+		private static string[] __attributeNames = new string[] {"Purpose", "Description", "UserDefinedPurpose", "OfPerson", "OfOrganization", "InternalLocation", "AddressLines", "PostalBox", "Town", "Region", "PostalCode", "Country"};
+	}
 }

@@ -4,42 +4,42 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of the select IfcPresentationStyleSelect; it has no attributes, so __data holds only the model.</summary>
-    public class IfcPresentationStyleSelect_Impl : IfcPresentationStyleSelect, NoEDMObject
-    {
-        protected static System.Type __facadeType = typeof(IfcPresentationStyleSelect);
-        private static string[] __attributeNames = { };
+	/// <summary>In-memory implementation of the select IfcPresentationStyleSelect; it has no attributes, so __data holds only the model.</summary>
+	public class IfcPresentationStyleSelect_Impl : IfcPresentationStyleSelect, NoEDMObject
+	{
+		protected static System.Type __facadeType = typeof(IfcPresentationStyleSelect);
+		private static string[] __attributeNames = { };
 
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public object getEntityKey()
-        {
-            return this;
-        }
-        public System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcPresentationStyleSelect_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcPresentationStyleSelect_Impl __create(object model)
-        {
-            return new IfcPresentationStyleSelect_Impl(model);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-    }
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public object getEntityKey()
+		{
+			return this;
+		}
+		public System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcPresentationStyleSelect_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcPresentationStyleSelect_Impl __create(object model)
+		{
+			return new IfcPresentationStyleSelect_Impl(model);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+	}
 }

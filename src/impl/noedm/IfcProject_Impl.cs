@@ -4,123 +4,123 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcProject; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcProject_Impl : IfcProject, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcProject_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcProject_Impl __create(object model)
-        {
-            return new IfcProject_Impl(model);
-        }
-        public override IfcGloballyUniqueId GlobalId
-        {
-            get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
-        }
-        public override IfcOwnerHistory OwnerHistory
-        {
-            get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
-        }
-        public override IfcOwnerHistory OwnerHistory_new(System.Type type)
-        {
-            return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override IfcText Description
-        {
-            get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
-        }
-        public override InverseType<IfcRelAssigns> HasAssignments
-        {
-            get { return (InverseType<IfcRelAssigns>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcRelAssigns>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcRelDecomposes> IsDecomposedBy
-        {
-            get { return (InverseType<IfcRelDecomposes>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(InverseType<IfcRelDecomposes>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcRelDecomposes> Decomposes
-        {
-            get { return (InverseType<IfcRelDecomposes>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(InverseType<IfcRelDecomposes>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override InverseType<IfcRelAssociates> HasAssociations
-        {
-            get { return (InverseType<IfcRelAssociates>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(InverseType<IfcRelAssociates>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override IfcLabel ObjectType
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcLabel), false); }
-        }
-        public override InverseType<IfcRelDefines> IsDefinedBy
-        {
-            get { return (InverseType<IfcRelDefines>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(InverseType<IfcRelDefines>)); }
-            protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
-        }
-        public override IfcLabel LongName
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcLabel), false); }
-        }
-        public override IfcLabel Phase
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcLabel), false); }
-        }
-        public override SetType<IfcRepresentationContext> RepresentationContexts
-        {
-            get { return (SetType<IfcRepresentationContext>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(SetType<IfcRepresentationContext>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 13, value, typeof(SetType<IfcRepresentationContext>), false); }
-        }
-        public override SetType<IfcRepresentationContext> RepresentationContexts_new()
-        {
-            return (SetType<IfcRepresentationContext>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 13, typeof(SetType<IfcRepresentationContext>), null);
-        }
-        public override IfcUnitAssignment UnitsInContext
-        {
-            get { return (IfcUnitAssignment)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 14, typeof(IfcUnitAssignment)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 14, value, typeof(IfcUnitAssignment), false); }
-        }
-        public override IfcUnitAssignment UnitsInContext_new(System.Type type)
-        {
-            return (IfcUnitAssignment)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 14, typeof(IfcUnitAssignment), type);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcProject);
-        private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "HasAssignments", "IsDecomposedBy", "Decomposes", "HasAssociations", "ObjectType", "IsDefinedBy", "LongName", "Phase", "RepresentationContexts", "UnitsInContext"};
-    }
+	/// <summary>In-memory implementation of IfcProject; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcProject_Impl : IfcProject, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcProject_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcProject_Impl __create(object model)
+		{
+			return new IfcProject_Impl(model);
+		}
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
+		}
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
+		}
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override IfcText Description
+		{
+			get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
+		}
+		public override InverseType<IfcRelAssigns> HasAssignments
+		{
+			get { return (InverseType<IfcRelAssigns>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(InverseType<IfcRelAssigns>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcRelDecomposes> IsDecomposedBy
+		{
+			get { return (InverseType<IfcRelDecomposes>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(InverseType<IfcRelDecomposes>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcRelDecomposes> Decomposes
+		{
+			get { return (InverseType<IfcRelDecomposes>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(InverseType<IfcRelDecomposes>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override InverseType<IfcRelAssociates> HasAssociations
+		{
+			get { return (InverseType<IfcRelAssociates>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(InverseType<IfcRelAssociates>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override IfcLabel ObjectType
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcLabel), false); }
+		}
+		public override InverseType<IfcRelDefines> IsDefinedBy
+		{
+			get { return (InverseType<IfcRelDefines>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(InverseType<IfcRelDefines>)); }
+			protected set { throw new NoWriteException("Not allowed to write into redeclared or derived field."); }
+		}
+		public override IfcLabel LongName
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcLabel), false); }
+		}
+		public override IfcLabel Phase
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcLabel), false); }
+		}
+		public override SetType<IfcRepresentationContext> RepresentationContexts
+		{
+			get { return (SetType<IfcRepresentationContext>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(SetType<IfcRepresentationContext>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 13, value, typeof(SetType<IfcRepresentationContext>), false); }
+		}
+		public override SetType<IfcRepresentationContext> RepresentationContexts_new()
+		{
+			return (SetType<IfcRepresentationContext>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 13, typeof(SetType<IfcRepresentationContext>), null);
+		}
+		public override IfcUnitAssignment UnitsInContext
+		{
+			get { return (IfcUnitAssignment)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 14, typeof(IfcUnitAssignment)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 14, value, typeof(IfcUnitAssignment), false); }
+		}
+		public override IfcUnitAssignment UnitsInContext_new(System.Type type)
+		{
+			return (IfcUnitAssignment)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 14, typeof(IfcUnitAssignment), type);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcProject);
+		private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "HasAssignments", "IsDecomposedBy", "Decomposes", "HasAssociations", "ObjectType", "IsDefinedBy", "LongName", "Phase", "RepresentationContexts", "UnitsInContext"};
+	}
 }

@@ -4,83 +4,83 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcRelNests; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcRelNests_Impl : IfcRelNests, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcRelNests_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcRelNests_Impl __create(object model)
-        {
-            return new IfcRelNests_Impl(model);
-        }
-        public override IfcGloballyUniqueId GlobalId
-        {
-            get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
-        }
-        public override IfcOwnerHistory OwnerHistory
-        {
-            get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
-        }
-        public override IfcOwnerHistory OwnerHistory_new(System.Type type)
-        {
-            return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override IfcText Description
-        {
-            get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
-        }
-        public override IfcObjectDefinition RelatingObject
-        {
-            get { return (IfcObjectDefinition)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcObjectDefinition)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcObjectDefinition), false); }
-        }
-        public override IfcObjectDefinition RelatingObject_new(System.Type type)
-        {
-            return (IfcObjectDefinition)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcObjectDefinition), type);
-        }
-        public override SetType<IfcObjectDefinition> RelatedObjects
-        {
-            get { return (SetType<IfcObjectDefinition>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(SetType<IfcObjectDefinition>)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(SetType<IfcObjectDefinition>), false); }
-        }
-        public override SetType<IfcObjectDefinition> RelatedObjects_new()
-        {
-            return (SetType<IfcObjectDefinition>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 6, typeof(SetType<IfcObjectDefinition>), null);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcRelNests);
-        private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "RelatingObject", "RelatedObjects"};
-    }
+	/// <summary>In-memory implementation of IfcRelNests; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcRelNests_Impl : IfcRelNests, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcRelNests_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcRelNests_Impl __create(object model)
+		{
+			return new IfcRelNests_Impl(model);
+		}
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
+		}
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
+		}
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override IfcText Description
+		{
+			get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
+		}
+		public override IfcObjectDefinition RelatingObject
+		{
+			get { return (IfcObjectDefinition)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcObjectDefinition)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcObjectDefinition), false); }
+		}
+		public override IfcObjectDefinition RelatingObject_new(System.Type type)
+		{
+			return (IfcObjectDefinition)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcObjectDefinition), type);
+		}
+		public override SetType<IfcObjectDefinition> RelatedObjects
+		{
+			get { return (SetType<IfcObjectDefinition>)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(SetType<IfcObjectDefinition>)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(SetType<IfcObjectDefinition>), false); }
+		}
+		public override SetType<IfcObjectDefinition> RelatedObjects_new()
+		{
+			return (SetType<IfcObjectDefinition>)ModelFactoryImpl.createAttrAggr(__getSchemaType(), this, 6, typeof(SetType<IfcObjectDefinition>), null);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcRelNests);
+		private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "RelatingObject", "RelatedObjects"};
+	}
 }

@@ -4,83 +4,83 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcRelVoidsElement; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcRelVoidsElement_Impl : IfcRelVoidsElement, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcRelVoidsElement_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcRelVoidsElement_Impl __create(object model)
-        {
-            return new IfcRelVoidsElement_Impl(model);
-        }
-        public override IfcGloballyUniqueId GlobalId
-        {
-            get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
-        }
-        public override IfcOwnerHistory OwnerHistory
-        {
-            get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
-        }
-        public override IfcOwnerHistory OwnerHistory_new(System.Type type)
-        {
-            return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
-        }
-        public override IfcLabel Name
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
-        }
-        public override IfcText Description
-        {
-            get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
-        }
-        public override IfcElement RelatingBuildingElement
-        {
-            get { return (IfcElement)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcElement)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcElement), false); }
-        }
-        public override IfcElement RelatingBuildingElement_new(System.Type type)
-        {
-            return (IfcElement)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcElement), type);
-        }
-        public override IfcFeatureElementSubtraction RelatedOpeningElement
-        {
-            get { return (IfcFeatureElementSubtraction)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcFeatureElementSubtraction)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcFeatureElementSubtraction), false); }
-        }
-        public override IfcFeatureElementSubtraction RelatedOpeningElement_new(System.Type type)
-        {
-            return (IfcFeatureElementSubtraction)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 6, typeof(IfcFeatureElementSubtraction), type);
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcRelVoidsElement);
-        private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "RelatingBuildingElement", "RelatedOpeningElement"};
-    }
+	/// <summary>In-memory implementation of IfcRelVoidsElement; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcRelVoidsElement_Impl : IfcRelVoidsElement, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcRelVoidsElement_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcRelVoidsElement_Impl __create(object model)
+		{
+			return new IfcRelVoidsElement_Impl(model);
+		}
+		public override IfcGloballyUniqueId GlobalId
+		{
+			get { return (IfcGloballyUniqueId)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcGloballyUniqueId)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcGloballyUniqueId), true); }
+		}
+		public override IfcOwnerHistory OwnerHistory
+		{
+			get { return (IfcOwnerHistory)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcOwnerHistory)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcOwnerHistory), false); }
+		}
+		public override IfcOwnerHistory OwnerHistory_new(System.Type type)
+		{
+			return (IfcOwnerHistory)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 2, typeof(IfcOwnerHistory), type);
+		}
+		public override IfcLabel Name
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcLabel), false); }
+		}
+		public override IfcText Description
+		{
+			get { return (IfcText)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcText)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcText), false); }
+		}
+		public override IfcElement RelatingBuildingElement
+		{
+			get { return (IfcElement)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcElement)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcElement), false); }
+		}
+		public override IfcElement RelatingBuildingElement_new(System.Type type)
+		{
+			return (IfcElement)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 5, typeof(IfcElement), type);
+		}
+		public override IfcFeatureElementSubtraction RelatedOpeningElement
+		{
+			get { return (IfcFeatureElementSubtraction)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcFeatureElementSubtraction)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcFeatureElementSubtraction), false); }
+		}
+		public override IfcFeatureElementSubtraction RelatedOpeningElement_new(System.Type type)
+		{
+			return (IfcFeatureElementSubtraction)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 6, typeof(IfcFeatureElementSubtraction), type);
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcRelVoidsElement);
+		private static string[] __attributeNames = new string[] {"GlobalId", "OwnerHistory", "Name", "Description", "RelatingBuildingElement", "RelatedOpeningElement"};
+	}
 }

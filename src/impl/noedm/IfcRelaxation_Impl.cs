@@ -4,51 +4,51 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcRelaxation; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcRelaxation_Impl : IfcRelaxation, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcRelaxation_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcRelaxation_Impl __create(object model)
-        {
-            return new IfcRelaxation_Impl(model);
-        }
-        public override IfcNormalisedRatioMeasure RelaxationValue
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public override IfcNormalisedRatioMeasure InitialStress
-        {
-            get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcNormalisedRatioMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcNormalisedRatioMeasure), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcRelaxation);
-        private static string[] __attributeNames = new string[] {"RelaxationValue", "InitialStress"};
-    }
+	/// <summary>In-memory implementation of IfcRelaxation; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcRelaxation_Impl : IfcRelaxation, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcRelaxation_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcRelaxation_Impl __create(object model)
+		{
+			return new IfcRelaxation_Impl(model);
+		}
+		public override IfcNormalisedRatioMeasure RelaxationValue
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public override IfcNormalisedRatioMeasure InitialStress
+		{
+			get { return (IfcNormalisedRatioMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcNormalisedRatioMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcNormalisedRatioMeasure), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcRelaxation);
+		private static string[] __attributeNames = new string[] {"RelaxationValue", "InitialStress"};
+	}
 }

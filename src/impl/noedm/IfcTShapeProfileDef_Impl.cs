@@ -4,110 +4,110 @@ using Melvedex.Express.runtime.impl.noedm;
 
 namespace Melvedex.Express.schemas.IFC2X3.impl.noedm
 {
-    /// <summary>In-memory implementation of IfcTShapeProfileDef; attribute n of __attributeNames is kept in slot n of __data.</summary>
-    public class IfcTShapeProfileDef_Impl : IfcTShapeProfileDef, NoEDMObject
-    {
-        protected object __data;
-        public object __getData()
-        {
-            return __data;
-        }
-        public System.Type __getSchemaType()
-        {
-            return typeof(IFC2X3);
-        }
-        public override object getEntityKey()
-        {
-            return this;
-        }
-        public override System.Type getFacadeType()
-        {
-            return __facadeType;
-        }
-        public IfcTShapeProfileDef_Impl(object model)
-        {
-            object[] a = new object[__attributeNames.Length + 1];
-            a[0] = model;
-            __data = a;
-        }
-        public static IfcTShapeProfileDef_Impl __create(object model)
-        {
-            return new IfcTShapeProfileDef_Impl(model);
-        }
-        public override IfcProfileTypeEnum ProfileType
-        {
-            get { return (IfcProfileTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); }
-        }
-        public override IfcLabel ProfileName
-        {
-            get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); }
-        }
-        public override IfcAxis2Placement2D Position
-        {
-            get { return (IfcAxis2Placement2D)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement2D), false); }
-        }
-        public override IfcAxis2Placement2D Position_new(System.Type type)
-        {
-            return (IfcAxis2Placement2D)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D), type);
-        }
-        public override IfcPositiveLengthMeasure Depth
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure FlangeWidth
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure WebThickness
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure FlangeThickness
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure FilletRadius
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure FlangeEdgeRadius
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure WebEdgeRadius
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public override IfcPlaneAngleMeasure WebSlope
-        {
-            get { return (IfcPlaneAngleMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcPlaneAngleMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcPlaneAngleMeasure), false); }
-        }
-        public override IfcPlaneAngleMeasure FlangeSlope
-        {
-            get { return (IfcPlaneAngleMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcPlaneAngleMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcPlaneAngleMeasure), false); }
-        }
-        public override IfcPositiveLengthMeasure CentreOfGravityInY
-        {
-            get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(IfcPositiveLengthMeasure)); }
-            set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 13, value, typeof(IfcPositiveLengthMeasure), false); }
-        }
-        public static string[] __getAttributeNames()
-        {
-            return __attributeNames;
-        }
-        protected static System.Type __facadeType = typeof(IfcTShapeProfileDef);
-        private static string[] __attributeNames = new string[] {"ProfileType", "ProfileName", "Position", "Depth", "FlangeWidth", "WebThickness", "FlangeThickness", "FilletRadius", "FlangeEdgeRadius", "WebEdgeRadius", "WebSlope", "FlangeSlope", "CentreOfGravityInY"};
-    }
+	/// <summary>In-memory implementation of IfcTShapeProfileDef; attribute n of __attributeNames is kept in slot n of __data.</summary>
+	public class IfcTShapeProfileDef_Impl : IfcTShapeProfileDef, NoEDMObject
+	{
+		protected object __data;
+		public object __getData()
+		{
+			return __data;
+		}
+		public System.Type __getSchemaType()
+		{
+			return typeof(IFC2X3);
+		}
+		public override object getEntityKey()
+		{
+			return this;
+		}
+		public override System.Type getFacadeType()
+		{
+			return __facadeType;
+		}
+		public IfcTShapeProfileDef_Impl(object model)
+		{
+			object[] a = new object[__attributeNames.Length + 1];
+			a[0] = model;
+			__data = a;
+		}
+		public static IfcTShapeProfileDef_Impl __create(object model)
+		{
+			return new IfcTShapeProfileDef_Impl(model);
+		}
+		public override IfcProfileTypeEnum ProfileType
+		{
+			get { return (IfcProfileTypeEnum)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 1, typeof(IfcProfileTypeEnum)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 1, value, typeof(IfcProfileTypeEnum), false); }
+		}
+		public override IfcLabel ProfileName
+		{
+			get { return (IfcLabel)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 2, typeof(IfcLabel)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 2, value, typeof(IfcLabel), false); }
+		}
+		public override IfcAxis2Placement2D Position
+		{
+			get { return (IfcAxis2Placement2D)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 3, value, typeof(IfcAxis2Placement2D), false); }
+		}
+		public override IfcAxis2Placement2D Position_new(System.Type type)
+		{
+			return (IfcAxis2Placement2D)ModelFactoryImpl.createAttrElement(__getSchemaType(), this, 3, typeof(IfcAxis2Placement2D), type);
+		}
+		public override IfcPositiveLengthMeasure Depth
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 4, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 4, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure FlangeWidth
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 5, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 5, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure WebThickness
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 6, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 6, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure FlangeThickness
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 7, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 7, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure FilletRadius
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 8, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 8, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure FlangeEdgeRadius
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 9, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 9, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure WebEdgeRadius
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 10, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 10, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public override IfcPlaneAngleMeasure WebSlope
+		{
+			get { return (IfcPlaneAngleMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 11, typeof(IfcPlaneAngleMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 11, value, typeof(IfcPlaneAngleMeasure), false); }
+		}
+		public override IfcPlaneAngleMeasure FlangeSlope
+		{
+			get { return (IfcPlaneAngleMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 12, typeof(IfcPlaneAngleMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 12, value, typeof(IfcPlaneAngleMeasure), false); }
+		}
+		public override IfcPositiveLengthMeasure CentreOfGravityInY
+		{
+			get { return (IfcPositiveLengthMeasure)ModelFactoryImpl.getAttrValue(__getSchemaType(), this, 13, typeof(IfcPositiveLengthMeasure)); }
+			set { ModelFactoryImpl.setAttrValue(__getSchemaType(), this, 13, value, typeof(IfcPositiveLengthMeasure), false); }
+		}
+		public static string[] __getAttributeNames()
+		{
+			return __attributeNames;
+		}
+		protected static System.Type __facadeType = typeof(IfcTShapeProfileDef);
+		private static string[] __attributeNames = new string[] {"ProfileType", "ProfileName", "Position", "Depth", "FlangeWidth", "WebThickness", "FlangeThickness", "FilletRadius", "FlangeEdgeRadius", "WebEdgeRadius", "WebSlope", "FlangeSlope", "CentreOfGravityInY"};
+	}
 }
