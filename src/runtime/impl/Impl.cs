@@ -35,10 +35,18 @@ namespace Melvedex.Express.runtime.impl
 		}
 
 		/// <summary>
-		/// Every registered instance whose forward attribute (inverse.inverseEntity/inverseAttr)
-		/// holds target, as a single reference or inside an aggregate.
+		/// The inverse attribute of target as an aggregate of attrType: every registered instance
+		/// whose forward attribute (inverse.inverseEntity/inverseAttr) holds target, as a single
+		/// reference or inside an aggregate.
 		/// </summary>
-		internal List<object> inverse(object target, AttrInfo inverse)
+		internal object inverse(object target, AttrInfo inverse, Type attrType)
+		{
+			object result = Activator.CreateInstance(attrType);
+			((InverseLoader)result).load(referrers(target, inverse));
+			return result;
+		}
+
+		private List<object> referrers(object target, AttrInfo inverse)
 		{
 			List<object> found = new List<object>();
 			foreach (object o in instances()) {
@@ -50,6 +58,25 @@ namespace Melvedex.Express.runtime.impl
 					found.Add(o);
 			}
 			return found;
+		}
+
+		/// <summary>
+		/// A new value of type for an attribute of owner declared as declaredType: a wrapper for a
+		/// defined type, else an entity in owner's model made through create, so the auto-setters
+		/// apply (detached if owner is).
+		/// </summary>
+		internal static object newElement(ModelType model, object owner, string attrName, Type declaredType, Type type)
+		{
+			if (type == null)
+				type = declaredType;
+			if (!declaredType.IsAssignableFrom(type))
+				throw new ArgumentException("Type " + type.Name + " does not fit attribute " + attrName
+					+ ", declared as " + declaredType.Name + ".");
+			if (SchemaInfo.isDefinedType(type))
+				return Activator.CreateInstance(type);
+			if (model == null)
+				throw new InvalidOperationException("The instance belongs to no model.");
+			return model.backend.isRegistered(owner) ? model.create(type) : model.createDetached(type);
 		}
 
 		private static bool refersTo(object value, object target)

@@ -93,11 +93,8 @@ namespace Melvedex.Express.runtime.impl.localedm
 		{
 			string name = (string)attr;
 			AttrInfo a = EntityInfo.of(obj).get(name);
-			if (a != null && a.kind == AttrKind.Inverse) {
-				object result = Activator.CreateInstance(attrType);
-				((InverseLoader)result).load(LocalEDMBackend.modelOf(obj.__getId()).backend.inverse(obj, a));
-				return result;
-			}
+			if (a != null && a.kind == AttrKind.Inverse)
+				return LocalEDMBackend.modelOf(obj.__getId()).backend.inverse(obj, a, attrType);
 			if (a != null && a.kind == AttrKind.Derived)
 				return LocalEDMBackend.modelOf(obj.__getId()).computeDerived(obj, name);
 			return fromStore(schemaType, LocalDatabase.get(obj.__getId(), name), attrType);
@@ -115,18 +112,7 @@ namespace Melvedex.Express.runtime.impl.localedm
 		/// </summary>
 		public static object createAttrElement(Type schemaType, LocalEDMObject obj, object attr, Type declaredType, Type type)
 		{
-			if (type == null)
-				type = declaredType;
-			if (!declaredType.IsAssignableFrom(type))
-				throw new ArgumentException("Type " + type.Name + " does not fit attribute " + attr
-					+ ", declared as " + declaredType.Name + ".");
-			object value;
-			if (SchemaInfo.isDefinedType(type))
-				value = Activator.CreateInstance(type);
-			else {
-				ModelType model = LocalEDMBackend.modelOf(obj.__getId());
-				value = model.backend.isRegistered(obj) ? model.create(type) : model.createDetached(type);
-			}
+			object value = ModelBackend.newElement(LocalEDMBackend.modelOf(obj.__getId()), obj, (string)attr, declaredType, type);
 			setAttrValue(schemaType, obj, attr, value, declaredType);
 			return value;
 		}

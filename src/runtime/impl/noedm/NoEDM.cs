@@ -86,11 +86,8 @@ namespace Melvedex.Express.runtime.impl.noedm
 		{
 			AttrInfo a = slot(obj, position);
 			if (a != null && a.kind == AttrKind.Inverse) {
-				object result = Activator.CreateInstance(attrType);
 				ModelType model = modelOf(obj);
-				if (model != null)
-					((InverseLoader)result).load(model.backend.inverse(obj, a));
-				return result;
+				return model != null ? model.backend.inverse(obj, a, attrType) : Activator.CreateInstance(attrType);
 			}
 			return data(obj)[position];
 		}
@@ -112,20 +109,7 @@ namespace Melvedex.Express.runtime.impl.noedm
 		/// </summary>
 		public static object createAttrElement(Type schemaType, NoEDMObject obj, int position, Type declaredType, Type type)
 		{
-			if (type == null)
-				type = declaredType;
-			if (!declaredType.IsAssignableFrom(type))
-				throw new ArgumentException("Type " + type.Name + " does not fit attribute " + attrName(obj, position)
-					+ ", declared as " + declaredType.Name + ".");
-			object value;
-			if (SchemaInfo.isDefinedType(type))
-				value = Activator.CreateInstance(type);
-			else {
-				ModelType model = modelOf(obj);
-				if (model == null)
-					throw new InvalidOperationException("The instance belongs to no model.");
-				value = model.backend.isRegistered(obj) ? model.create(type) : model.createDetached(type);
-			}
+			object value = ModelBackend.newElement(modelOf(obj), obj, attrName(obj, position), declaredType, type);
 			data(obj)[position] = value;
 			return value;
 		}
