@@ -172,6 +172,26 @@ namespace Melvedex.Express.runtime.impl
 			return false;
 		}
 
+		/// <summary>
+		/// The schema's impl.&lt;backend&gt; binding of an aggregate type (SetType&lt;X&gt; -&gt;
+		/// SetType_Impl&lt;X&gt; ...); null if type is no aggregate type.
+		/// </summary>
+		internal static Type aggregateImpl(Type schemaType, string backend, Type type)
+		{
+			if (!type.IsGenericType)
+				return null;
+			Type def = type.GetGenericTypeDefinition();
+			if (def != typeof(SetType<>) && def != typeof(ListType<>) && def != typeof(ArrayType<>)
+				&& def != typeof(BagType<>) && def != typeof(InverseType<>))
+				return null;
+			// SetType`1 -> SetType_Impl`1
+			string name = implName(schemaType, backend, def.Name.Replace("`", "_Impl`"));
+			Type impl = schemaType.Assembly.GetType(name);
+			if (impl == null)
+				throw new NotSupportedException("Missing class " + name + ": the " + backend + " backend has no binding for " + def.Name + ".");
+			return impl.MakeGenericType(type.GetGenericArguments());
+		}
+
 		internal static object createDummy(Type schemaType, Type type)
 		{
 			if (schemaType == null)
@@ -180,18 +200,9 @@ namespace Melvedex.Express.runtime.impl
 				throw new ArgumentNullException("type");
 			if (isDefinedType(type))
 				return Activator.CreateInstance(type);
-			if (type.IsGenericType) {
-				Type def = type.GetGenericTypeDefinition();
-				if (def == typeof(SetType<>) || def == typeof(ListType<>) || def == typeof(ArrayType<>)
-					|| def == typeof(BagType<>) || def == typeof(InverseType<>)) {
-					// SetType`1 -> SetType_Impl`1
-					string name = implName(schemaType, "invalid", def.Name.Replace("`", "_Impl`"));
-					Type impl = schemaType.Assembly.GetType(name);
-					if (impl == null)
-						throw new NotSupportedException("Missing class " + name + ": no placeholder for " + def.Name + ".");
-					return Activator.CreateInstance(impl.MakeGenericType(type.GetGenericArguments()));
-				}
-			}
+			Type aggregate = aggregateImpl(schemaType, "invalid", type);
+			if (aggregate != null)
+				return Activator.CreateInstance(aggregate);
 			return createImpl(schemaType, "invalid", type, null);
 		}
 	}

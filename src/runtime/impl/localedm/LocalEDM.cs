@@ -177,24 +177,9 @@ namespace Melvedex.Express.runtime.impl.localedm
 		/// </summary>
 		private static object aggregate(Type schemaType, Type type, long id)
 		{
-			ConstructorInfo ctor = aggregates.GetOrAdd((schemaType, type), k => {
-				Type def = typeof(ListType<>);
-				Type[] args = { typeof(object) };
-				if (type.IsGenericType) {
-					Type d = type.GetGenericTypeDefinition();
-					if (d == typeof(SetType<>) || d == typeof(ListType<>) || d == typeof(ArrayType<>)
-						|| d == typeof(BagType<>) || d == typeof(InverseType<>)) {
-						def = d;
-						args = type.GetGenericArguments();
-					}
-				}
-				// ListType`1 -> ListType_Impl`1
-				string name = SchemaInfo.implName(schemaType, "localedm", def.Name.Replace("`", "_Impl`"));
-				Type impl = schemaType.Assembly.GetType(name);
-				if (impl == null)
-					throw new NotSupportedException("Missing class " + name + ": no database binding for " + def.Name + ".");
-				return impl.MakeGenericType(args).GetConstructor(new Type[] { typeof(long) });
-			});
+			ConstructorInfo ctor = aggregates.GetOrAdd((schemaType, type), k =>
+				(SchemaInfo.aggregateImpl(schemaType, "localedm", type) ?? SchemaInfo.aggregateImpl(schemaType, "localedm", typeof(ListType<object>)))
+					.GetConstructor(new Type[] { typeof(long) }));
 			return ctor.Invoke(BindingFlags.DoNotWrapExceptions, null, new object[] { id }, null);
 		}
 	}
